@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.IO;
+using System.Reflection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using talteZa.Common;
+
+namespace talteZa.P12Manager
+{
+    /// <summary>
+    /// List mirrored to an encrypted JSON file under the user profile; every Add or Remove rewrites
+    /// the whole file.
+    /// </summary>
+    public class DiskBasedList<T>
+    {
+        List<T> _MemoryList;
+        private JsonSerializerSettings _JsonSerializerSettings;
+        string _FilePath;
+
+
+        public DiskBasedList()
+        {
+            // Camel-case names are used only when writing; reading uses default settings.
+            _JsonSerializerSettings = new JsonSerializerSettings
+            {
+                ContractResolver = new CamelCasePropertyNamesContractResolver()
+            };
+
+            Assembly currentAssembly = Assembly.GetEntryAssembly();
+            object[] customAttributes = currentAssembly.GetCustomAttributes(typeof(GuidAttribute), true);
+            string Path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "talteZa", "tools", "UserP12s");
+            if (!Directory.Exists(Path))
+            {
+                Directory.CreateDirectory(Path);
+            }
+            this._FilePath = System.IO.Path.Combine(Path, "P12DiskCache");
+            if (File.Exists(_FilePath))
+            {
+                try
+                {
+                    // A missing, undecryptable or malformed file falls back to an empty list, and
+                    // the next write replaces it.
+                    _MemoryList = JsonConvert.DeserializeObject<List<T>>(EncryptionHelper.Decrypt(File.ReadAllText(_FilePath, System.Text.Encoding.UTF8)));
+                }
+                catch (Exception)
+                {
+                    _MemoryList = new List<T>();
+                }
+            }
+            else
+            {
+                _MemoryList = new List<T>();
+            }
+        }
+
+
+
+        public void Add(T element)
+        {
+            _MemoryList.Add(element);
+            WriteOnDisk();
+        }
+
+        public void Remove(T element)
+        {
+            // Removal uses T's equality, and the file is rewritten even when nothing matched.
+            _MemoryList.Remove(element);
+            WriteOnDisk();
+        }
+
+        /// <summary>
+        /// Returns the live list, so changes made through it reach disk only on the next Add or
+        /// Remove.
+        /// </summary>
+        public List<T> GetMemoryList()
+        {
+            return _MemoryList;
+        }
+      
+
+        private void WriteOnDisk()
+        {
+            var directory = System.IO.Path.GetDirectoryName(_FilePath);
+            // Recreated here in case the folder was removed after construction.
+            if (!Directory.Exists(directory))
+            {
+                DirectoryInfo di = Directory.CreateDirectory(directory);
+            }
+            File.WriteAllText(_FilePath, EncryptionHelper.Encrypt(JsonConvert.SerializeObject(_MemoryList, _JsonSerializerSettings), "ENCRYPTION_KEY_PLACEHOLDER"), System.Text.Encoding.UTF8);
+        }
+
+    }
+}
