@@ -5,17 +5,8 @@ using System.Runtime.InteropServices;
 
 namespace faa
 {
-    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal partial class ffe
     {
-        /// <summary>
-        /// Shared lookup array for this part of the class. Each accessor below reads one fixed
-        /// slot, and a non-null slot is returned as is. The array has to be allocated with more
-        /// than 12965 elements before any accessor runs; otherwise the read throws before the
-        /// fallback is reached.
-        /// </summary>
-        internal static string[] gpn;
-        
         /// <summary>
         /// Every accessor has the same shape: read slot N of gpn, and only if it is null call
         /// gpo(N, offset, 32). The offset follows one rule, 347846 + 32 * (N - 12637), so

@@ -10,8 +10,8 @@ using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509.Store;
-using talteZa.text;
-using talteZa.text.pdf;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
 
 namespace talteZa
 {

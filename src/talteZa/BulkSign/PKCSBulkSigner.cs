@@ -391,7 +391,7 @@ namespace talteZa.BulkSign
 
                 //SHA256WithRSA out of box support gives exception with [CKM_SHA256_RSA_PKCS], so use PKCS
                 Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier sigAlg = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha256WithRsaEncryption);
-                Org.BouncyCastle.Crypto.ISigner signer = new Org.BouncyCastle.Crypto.Signers.CustomSHA256WithRSAEncryption(sigAlg, session, PrivateKeyHandle);
+                Org.BouncyCastle.Crypto.ISigner signer = new TokenManager.Pkcs11RsaSigner(sigAlg, session, PrivateKeyHandle);
                 Org.BouncyCastle.Crypto.ISignatureFactory signatureFact = new TokenManager.SignatureFactorySha256WithRsaEncryption(signer);
                 Org.BouncyCastle.Crypto.IStreamCalculator stream;
                 //Generate message bytes, sign over them, and return x509-format bytes of signature + message
@@ -400,7 +400,7 @@ namespace talteZa.BulkSign
                 stream.Stream.Write(derEncodedBytes, 0, derEncodedBytes.Length);
                 // The stream has to be closed before GetResult, because the signature is only
                 // produced when it closes.
-                Org.BouncyCastle.Utilities.Platform.Dispose(stream.Stream);
+                Utility.CommonUtils.DisposeStream(stream.Stream);
                 byte[] rawSig = ((Org.BouncyCastle.Crypto.IBlockResult)stream.GetResult()).Collect();
 
                 Org.BouncyCastle.X509.X509Certificate signedCertficate =

@@ -38,5 +38,19 @@ namespace talteZa.Common
 
             return Encoding.ASCII.GetString(Convert.FromBase64String(stringBuilder.ToString()));
         }
+
+        /// <summary>
+        /// Encodes text for the page that holds the key named by keyId: the text's Base64, passed
+        /// through the substitution table, so Decrypt with or without the key id reads it back.
+        /// </summary>
+        public static string Encrypt(string stringToEncrypt, string keyId)
+        {
+            return Encrypt(Convert.ToBase64String(Encoding.UTF8.GetBytes(stringToEncrypt)));
+        }
+
+        public static string Decrypt(string stringToDecrypt, string keyId)
+        {
+            return Decrypt(stringToDecrypt);
+        }
     }
 }

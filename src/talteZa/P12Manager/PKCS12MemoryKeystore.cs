@@ -20,6 +20,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
+using Ep = faa.ffe;
 
 namespace talteZa.P12Manager
 {
@@ -47,7 +48,7 @@ namespace talteZa.P12Manager
             try
             {
                 SecureRandom random = new SecureRandom();
-                AsymmetricCipherKeyPair kpair = keyPairGen.GenerateRsaKeyPair(keyType, random);
+                AsymmetricCipherKeyPair kpair = KeyGeneration.KeyPairFactory.GenerateKeyPair(keyType, random);
                 X509Name name = new X509Name(Subject);
                 Pkcs10CertificationRequest cReq;
                 // EC key types pick a signature algorithm by curve size; every other key type is

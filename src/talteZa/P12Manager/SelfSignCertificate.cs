@@ -15,6 +15,7 @@ using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using StoreName = System.Security.Cryptography.X509Certificates.StoreName;
+using Ep = faa.ffe;
 
 namespace talteZa.P12Manager
 {
@@ -63,7 +64,7 @@ namespace talteZa.P12Manager
 
             SecureRandom random = new SecureRandom();
 
-            AsymmetricCipherKeyPair kpair = keyPairGen.GenerateRsaKeyPair(genrateSelfSignCertRequest.KeyType, random);
+            AsymmetricCipherKeyPair kpair = KeyGeneration.KeyPairFactory.GenerateKeyPair(genrateSelfSignCertRequest.KeyType, random);
             var subjectKeyPair = kpair;
 
             // Issuer and subject are the same name, which makes the certificate self-signed.

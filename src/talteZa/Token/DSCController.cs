@@ -912,7 +912,7 @@ namespace talteZa.Token
                 foreach (var i in DllPaths.dllPaths)
                 {
                     var dllPath = i.Value;
-                    if (File.Exists(dllPath))
+                    if (System.IO.File.Exists(dllPath))
                     {
                         TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(dllPath);
                         lstTokens.AddRange(tokenManagerPKCS11.GetTokens(i.Key));
@@ -1018,7 +1018,7 @@ namespace talteZa.Token
                 DllPaths.GetEValutPath();
                 Parallel.ForEach(DllPaths.dllPaths, dll =>
                 {
-                    if (File.Exists(dll.Value))
+                    if (System.IO.File.Exists(dll.Value))
                     {
                         lock (response.Data.Tokens)
                         {
@@ -1045,7 +1045,7 @@ namespace talteZa.Token
                 {
                     var dllPath = i.Value;
                     CommonUtils.WriteLog(ProviderCheckLog() + i.Key);
-                    if (File.Exists(dllPath))
+                    if (System.IO.File.Exists(dllPath))
                     {
                         CommonUtils.WriteLog(ProviderFoundLog() + i.Key);
                         tokenTasks.Add(Task.WhenAny(TokenManagerPKCS11.GetTokensAsync(i.Value, i.Key), Task.Delay(timeout)));
@@ -1096,7 +1096,7 @@ namespace talteZa.Token
                 foreach (var i in DllPaths.dllPaths)
                 {
                     var dllPath = i.Value;
-                    if (File.Exists(dllPath))
+                    if (System.IO.File.Exists(dllPath))
                     {
                         TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(dllPath);
                         var lstTokens = tokenManagerPKCS11.GetTokens(i.Key);
@@ -1179,7 +1179,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(EValutPath))
+                if (!System.IO.File.Exists(EValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -1247,7 +1247,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -1501,7 +1501,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -1725,7 +1725,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(mwlibeval))
+                if (!System.IO.File.Exists(mwlibeval))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -1820,7 +1820,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -1881,7 +1881,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -2046,7 +2046,7 @@ namespace talteZa.Token
                     {
                         throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                     }
-                    if (!File.Exists(eValutPath))
+                    if (!System.IO.File.Exists(eValutPath))
                     {
                         throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                     }
@@ -2107,7 +2107,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl());
                 }
-                if (File.Exists(request.KeyStoreDisplayName))
+                if (System.IO.File.Exists(request.KeyStoreDisplayName))
                 {
                     EValultFileBased _eValultFileBased = EValultFileBased.Init(request);
                     if (_eValultFileBased.Status == 0)
@@ -2130,7 +2130,7 @@ namespace talteZa.Token
                 {
                     if (request.InputPath.Trim().ToLower().Contains(fyhuMpcYcTxtPbisdd()))
                     {
-                        if (!File.Exists(request.InputPath))
+                        if (!System.IO.File.Exists(request.InputPath))
                         {
                             throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitd());
                         }
@@ -2163,7 +2163,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
@@ -2215,7 +2215,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl());
                 }
-                if (File.Exists(request.keyStoreDisplayName))
+                if (System.IO.File.Exists(request.keyStoreDisplayName))
                 {
                     RSACipherFileBased _rSACipherFileBased = RSACipherFileBased.Init(request);
                     if (_rSACipherFileBased.Status == 0)
@@ -2239,7 +2239,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!File.Exists(eValutPath))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }

@@ -28,7 +28,7 @@ using Org.BouncyCastle.Crypto.Paddings;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Encodings;
-using talteZa.text.pdf.security;
+using iTextSharp.text.pdf.security;
 using talteZa.Utility;
 
 namespace talteZa.TokenManager
@@ -2224,7 +2224,7 @@ namespace talteZa.TokenManager
 
                         var csr = requestGen.GetDerEncoded();
                         var algo = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256, DerNull.Instance);
-                        ISigner signer = new PkcsSigner(algo, Session, PrivateKeyHandle);
+                        ISigner signer = new Pkcs11RsaSigner(algo, Session, PrivateKeyHandle);
                         ISignatureFactory signatureFactory = new SignatureFactorySha256WithRsaEncryption(signer);
                         var requestStructure = new Org.BouncyCastle.Pkcs.Pkcs10CertificationRequest(csr);
                         var certificateInfo = requestStructure.GetCertificationRequestInfo();
@@ -3484,7 +3484,7 @@ namespace talteZa.TokenManager
 
                         // TBS Signature.....
 
-                        ISigner signer = new PkcsSigner(algID, Session, foundPrivateKeyHandles[0]);
+                        ISigner signer = new Pkcs11RsaSigner(algID, Session, foundPrivateKeyHandles[0]);
                         ISignatureFactory factory = new SignatureFactorySha256WithRsaEncryption(signer);
 
                         IStreamCalculator calculator = factory.CreateCalculator();

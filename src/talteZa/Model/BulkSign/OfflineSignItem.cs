@@ -1,4 +1,4 @@
-using talteZa.text.pdf;
+using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using System.IO;
 

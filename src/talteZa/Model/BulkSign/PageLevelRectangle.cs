@@ -1,4 +1,4 @@
-using talteZa.text;
+using iTextSharp.text;
 
 namespace talteZa.Model.BulkSign
 {

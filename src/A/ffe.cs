@@ -1,0 +1,61 @@
+using System;
+
+namespace A
+{
+    /// <summary>
+    /// Hidden-string table whose packed text is not in the sources. Stand-in: every slot starts
+    /// out holding the placeholder "#" + slot, so gpo is never reached. The three store names hand
+    /// on to the providers that are their own display name (faa.ffe).
+    /// </summary>
+    internal static class ffe
+    {
+        static string[] gpn;
+
+        static ffe()
+        {
+            gpn = new string[29];
+            for (int slot = 0; slot < gpn.Length; slot++)
+            {
+                gpn[slot] = "#" + slot;
+            }
+        }
+
+        static string gpo(int index, int offset, int length)
+        {
+            throw new InvalidOperationException("The packed string data of slot " + index + " is not in the sources.");
+        }
+
+        public static string Read_Object() => gpn[0] ?? gpo(0, 0, 0);
+        public static string Read_object() => gpn[1] ?? gpo(1, 0, 0);
+        public static string erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls() => gpn[2] ?? gpo(2, 0, 0);
+        public static string cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz() => gpn[3] ?? gpo(3, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHu_VvGkBgk() => gpn[4] ?? gpo(4, 0, 0);
+        public static string AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs() => gpn[5] ?? gpo(5, 0, 0);
+        public static string OceflnjjsafsFjikBerofyFgglfsmLboirania() => gpn[6] ?? gpo(6, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHuHbgStkByCfg() => gpn[7] ?? gpo(7, 0, 0);
+        public static string Vtreygfciickunffvrcssdlrotguc() => gpn[8] ?? gpo(8, 0, 0);
+        public static string ieqppesprjggBtxxfxdcfhpnmcnBbfc() => gpn[9] ?? gpo(9, 0, 0);
+        public static string crgocppMmnyfvccnscmrmitutosfBzsc() => gpn[10] ?? gpo(10, 0, 0);
+        public static string aakdLzbktsBmasbpauaccktstnytndabJcsh() => gpn[11] ?? gpo(11, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHu_VvGkByGpkBthstbm() => gpn[12] ?? gpo(12, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHuHbgStkByZbCsBhszbgwrBda() => gpn[13] ?? gpo(13, 0, 0);
+        public static string vfmezcsFersfgujnkvmlthhpfCuxv() => gpn[14] ?? gpo(14, 0, 0);
+        public static string vfmezcsFersfgujnkvmlthhpfGwkjdfmrrgxkCppmiomnDjbshtDss() => gpn[15] ?? gpo(15, 0, 0);
+        public static string concZvrussmlBuiscpigorskDpsgkktsvfpic() => gpn[16] ?? gpo(16, 0, 0);
+        public static string vfmezcsFersfgujnkvmlthflmnqbckfdbskp() => gpn[17] ?? gpo(17, 0, 0);
+        public static string vfmezcsFersfgujnkvmlthflmnqbckfdykCnnslokcmuUvAuhbnhlujtxxckw() => gpn[18] ?? gpo(18, 0, 0);
+        public static string aakdLzbktsBmasbpauaccktstnytndadybhkbfwcrugkXpaClhghpjhsnni() => gpn[19] ?? gpo(19, 0, 0);
+        public static string bybvTsuyfouwMpzltdlbstfiprgZojafmnjrgkaigasdd() => gpn[20] ?? gpo(20, 0, 0);
+        public static string Read_metadAtA() => gpn[21] ?? gpo(21, 0, 0);
+        public static string wxsfcNwraDmhflFgZglLvshtwdme() => gpn[22] ?? gpo(22, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHu_VvGkBhcHyzBdkxcsWof() => gpn[23] ?? gpo(23, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHu_VvGkBhcHyzBdwitFsghateNghuky() => gpn[24] ?? gpo(24, 0, 0);
+        public static string TrbOsNkyBzSdxrgsHuHbgStkBhcisCBkkhrlkCtfkamcCndskx() => gpn[25] ?? gpo(25, 0, 0);
+        public static string ieqppesprjggBtxxfxdcfhpnmcnBxushsockusok() => gpn[26] ?? gpo(26, 0, 0);
+        public static string u16() => gpn[27] ?? gpo(27, 0, 0);
+        public static string Fwhbugtymckzwcwfagfcsrhp() => gpn[28] ?? gpo(28, 0, 0);
+        public static string QlclabbyNsiworliMhwgkseh() => faa.ffe.Ew();
+        public static string GelpQzlsxXgojkgiYogeMp9yzl() => faa.ffe.Ep();
+        public static string GeiegaabkinnIfhpptreoDm() => faa.ffe.eF();
+    }
+}

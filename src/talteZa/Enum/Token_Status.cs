@@ -1,0 +1,11 @@
+namespace talteZa.Enum
+{
+    /// <summary>
+    /// Which tokens a token list asks for.
+    /// </summary>
+    public enum Token_Status
+    {
+        CONNECTED,
+        ALL
+    }
+}

@@ -1,0 +1,50 @@
+using Net.Pkcs11Interop.Common;
+using Net.Pkcs11Interop.HighLevelAPI;
+using Org.BouncyCastle.Asn1;
+using Org.BouncyCastle.Asn1.X509;
+using System;
+using System.Security.Cryptography;
+
+namespace talteZa.TokenManager
+{
+    /// <summary>
+    /// An RSA key whose private half stays on the token: SignHash wraps the hash in a DigestInfo
+    /// and has the token sign it with RSA PKCS#1 v1.5. Nothing else of the key can be read.
+    /// </summary>
+    public class CustomPkcs11RsaKey : RSA
+    {
+        private readonly Func<byte[], byte[]> sign;
+
+        public CustomPkcs11RsaKey(Session session, ObjectHandle privateKeyHandle)
+        {
+            sign = digestInfo =>
+            {
+                using (Mechanism mechanism = new Mechanism(CKM.CKM_RSA_PKCS))
+                {
+                    return session.Sign(mechanism, privateKeyHandle, digestInfo);
+                }
+            };
+        }
+
+        internal CustomPkcs11RsaKey(ISignerProvider signerProvider)
+        {
+            sign = signerProvider.Sign;
+        }
+
+        public override byte[] SignHash(byte[] hash, HashAlgorithmName hashAlgorithm, RSASignaturePadding padding)
+        {
+            AlgorithmIdentifier digestAlgorithm = new AlgorithmIdentifier(new DerObjectIdentifier(CryptoConfig.MapNameToOID(hashAlgorithm.Name)), DerNull.Instance);
+            return sign(new DigestInfo(digestAlgorithm, hash).GetDerEncoded());
+        }
+
+        public override RSAParameters ExportParameters(bool includePrivateParameters)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override void ImportParameters(RSAParameters parameters)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace talteZa.TokenManager
+{
+    /// <summary>
+    /// Hash function of a signature.
+    /// </summary>
+    public enum F
+    {
+        SHA1,
+        SHA256,
+        SHA384,
+        SHA512
+    }
+}

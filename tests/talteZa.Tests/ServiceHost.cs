@@ -1,0 +1,123 @@
+using CertificateInfo;
+using Microsoft.AspNetCore.Hosting;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using talteZa.Common;
+using Xunit;
+
+namespace talteZa.Tests
+{
+    /// <summary>
+    /// The running service, as a page reaches it: the real host on a free loopback port with the
+    /// service's own certificate, and a SoftHSM token (serial found by label) made for this run.
+    /// </summary>
+    public sealed class ServiceHost : IDisposable
+    {
+        public const string TokenLabel = "TestToken";
+        public const string Pin = "1234";
+        public const string KeyId = "a1b2c3";
+
+        public static readonly string SettingsPath = Path.Combine(AppContext.BaseDirectory, "#73");
+        public static readonly string Root = FindRoot();
+
+        public readonly string Folder = Directory.CreateTempSubdirectory("talteZa").FullName;
+        private readonly IWebHost host;
+        public readonly HttpClient Client;
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern int setenv(string name, string value, int overwrite);
+
+        public ServiceHost()
+        {
+            string conf = Run(Path.Combine(Root, "stubs", "softhsm-token.sh"), Path.Combine(Folder, "token"), TokenLabel, Pin, KeyId).Trim();
+            // SoftHSM reads its configuration through the C environment, not .NET's copy of it.
+            setenv("SOFTHSM2_CONF", conf, 1);
+            (host, Client) = Start();
+        }
+
+        public static (IWebHost, HttpClient) Start()
+        {
+            X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(Credentials.Cert), Credentials.Pass);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            IWebHost webHost = Program.BuildWebHost(new string[0], port, certificate);
+            webHost.Start();
+            HttpClientHandler handler = new HttpClientHandler
+            {
+                ServerCertificateCustomValidationCallback = (message, serverCertificate, chain, errors) => serverCertificate.Thumbprint == certificate.Thumbprint
+            };
+            return (webHost, new HttpClient(handler) { BaseAddress = new Uri("https://127.0.0.1:" + port + "/"), Timeout = TimeSpan.FromMinutes(5) });
+        }
+
+        /// <summary>
+        /// Posts a request to a DSC action the way the page does, and returns the reply with its
+        /// responseData decoded.
+        /// </summary>
+        public JObject Call(string action, object request, string keyId = null)
+        {
+            return Call(Client, action, new { encryptedRequest = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(request), keyId), encryptionKeyId = keyId });
+        }
+
+        public static JObject Call(HttpClient client, string action, object body)
+        {
+            HttpResponseMessage response = client.PostAsync("DSC/" + action, new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json")).Result;
+            JObject reply = JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            string data = (string)reply["responseData"];
+            if (data != null)
+            {
+                reply["responseData"] = JToken.Parse(EncryptionHelper.Decrypt(data));
+            }
+            return reply;
+        }
+
+        public static string Run(string file, params string[] arguments)
+        {
+            ProcessStartInfo startInfo = new ProcessStartInfo(file) { RedirectStandardOutput = true, RedirectStandardError = true };
+            foreach (string argument in arguments)
+            {
+                startInfo.ArgumentList.Add(argument);
+            }
+            using (Process process = Process.Start(startInfo))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                string error = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, file + ": " + error);
+                return output;
+            }
+        }
+
+        private static string FindRoot()
+        {
+            DirectoryInfo directory = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(directory.FullName, "talteZa.sln")))
+            {
+                directory = directory.Parent;
+            }
+            return directory.FullName;
+        }
+
+        public void Dispose()
+        {
+            Client.Dispose();
+            host.Dispose();
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    [CollectionDefinition("service")]
+    public class ServiceCollection : ICollectionFixture<ServiceHost>
+    {
+    }
+}
