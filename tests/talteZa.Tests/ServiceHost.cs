@@ -1,10 +1,13 @@
 using CertificateInfo;
 using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
+using Org.BouncyCastle.Cms;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -12,6 +15,8 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using talteZa.Common;
+using talteZa.Model;
+using talteZa.TokenManager;
 using Xunit;
 
 namespace talteZa.Tests
@@ -25,6 +30,8 @@ namespace talteZa.Tests
         public const string TokenLabel = "TestToken";
         public const string Pin = "1234";
         public const string KeyId = "a1b2c3";
+        public const string Provider = "#202";
+        public const string Module = "/usr/lib/softhsm/libsofthsm2.so";
 
         public static readonly string SettingsPath = Path.Combine(AppContext.BaseDirectory, "#73");
         public static readonly string Root = FindRoot();
@@ -32,6 +39,8 @@ namespace talteZa.Tests
         public readonly string Folder = Directory.CreateTempSubdirectory("talteZa").FullName;
         private readonly IWebHost host;
         public readonly HttpClient Client;
+        public readonly string Serial;
+        public readonly string DisplayName;
 
         [DllImport("libc", SetLastError = true)]
         private static extern int setenv(string name, string value, int overwrite);
@@ -41,6 +50,9 @@ namespace talteZa.Tests
             string conf = Run(Path.Combine(Root, "stubs", "softhsm-token.sh"), Path.Combine(Folder, "token"), TokenLabel, Pin, KeyId).Trim();
             // SoftHSM reads its configuration through the C environment, not .NET's copy of it.
             setenv("SOFTHSM2_CONF", conf, 1);
+            Serial = new TokenManagerPKCS11(Module).GetTokens(Provider).Single(token => token.KeyStoreName == TokenLabel).KeyStoreID;
+            // The name a page builds from the token list: <token name>-<serial>(<label>).
+            DisplayName = ProviderToken.GetTokenName(Provider) + "-" + Serial + "(" + TokenLabel + ")";
             (host, Client) = Start();
         }
 
@@ -79,6 +91,27 @@ namespace talteZa.Tests
                 reply["responseData"] = JToken.Parse(EncryptionHelper.Decrypt(data));
             }
             return reply;
+        }
+
+        /// <summary>
+        /// Checks a Base64 CMS SignedData: one signer, whose signature verifies with the certificate
+        /// it carries, over data (attached, or given here when detached).
+        /// </summary>
+        public static X509Certificate VerifyCms(string signedText, byte[] data)
+        {
+            CmsSignedData signedData = new CmsSignedData(Convert.FromBase64String(signedText));
+            if (signedData.SignedContent == null)
+            {
+                signedData = new CmsSignedData(new CmsProcessableByteArray(data), Convert.FromBase64String(signedText));
+            }
+            else
+            {
+                Assert.Equal(data, (byte[])signedData.SignedContent.GetContent());
+            }
+            SignerInformation signer = signedData.GetSignerInfos().GetSigners().Cast<SignerInformation>().Single();
+            X509Certificate certificate = signedData.GetCertificates("Collection").GetMatches(signer.SignerID).Cast<X509Certificate>().Single();
+            Assert.True(signer.Verify(certificate));
+            return certificate;
         }
 
         public static string Run(string file, params string[] arguments)
