@@ -39,7 +39,12 @@ namespace Net.Pkcs11Interop.HighLevelAPI
 
         public List<Slot> GetSlotList(SlotsType slotsType)
         {
-            return _library.GetSlotList(slotsType).ConvertAll(slot => new Slot(slot));
+            List<ISlot> slots = _library.GetSlotList(slotsType);
+            // SoftHSM, the token's stand-in, always adds a free slot whose token is not initialized;
+            // a USB token has no such slot, so it is left out of the slots with a token present.
+            if (slotsType == SlotsType.WithTokenPresent)
+                slots.RemoveAll(slot => !slot.GetTokenInfo().TokenFlags.TokenInitialized);
+            return slots.ConvertAll(slot => new Slot(slot));
         }
 
         public void Dispose()

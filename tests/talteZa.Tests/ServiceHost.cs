@@ -1,7 +1,16 @@
 using CertificateInfo;
 using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
+using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.OpenSsl;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
 using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 using Newtonsoft.Json.Linq;
 using System;
@@ -41,6 +50,13 @@ namespace talteZa.Tests
         public readonly HttpClient Client;
         public readonly string Serial;
         public readonly string DisplayName;
+        public readonly AsymmetricCipherKeyPair Ca = KeyPair();
+        public readonly X509Certificate CaCertificate;
+        /// <summary>
+        /// The reply of the InstallCertificate job that put a certificate for the token's key
+        /// (issued by the test CA) onto the token.
+        /// </summary>
+        public readonly JObject Installed;
 
         [DllImport("libc", SetLastError = true)]
         private static extern int setenv(string name, string value, int overwrite);
@@ -54,6 +70,34 @@ namespace talteZa.Tests
             // The name a page builds from the token list: <token name>-<serial>(<label>).
             DisplayName = ProviderToken.GetTokenName(Provider) + "-" + Serial + "(" + TokenLabel + ")";
             (host, Client) = Start();
+            CaCertificate = Issue("CN=Test CA", Ca.Public, "CN=Test CA", true);
+            AsymmetricKeyParameter tokenKey = (AsymmetricKeyParameter)new PemReader(File.OpenText(Path.Combine(Folder, "token", "key-" + KeyId + ".pem"))).ReadObject();
+            RsaPrivateCrtKeyParameters privateKey = (RsaPrivateCrtKeyParameters)tokenKey;
+            X509Certificate tokenCertificate = Issue("CN=Token Signer", new RsaKeyParameters(false, privateKey.Modulus, privateKey.PublicExponent), "CN=Test CA", false);
+            Installed = Call("InstallCertificate", new { KeyStoreDisplayName = DisplayName, Certificate = Convert.ToBase64String(tokenCertificate.GetEncoded()), KeyStorePassphrase = Pin });
+        }
+
+        public static AsymmetricCipherKeyPair KeyPair()
+        {
+            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
+            generator.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+            return generator.GenerateKeyPair();
+        }
+
+        /// <summary>
+        /// A certificate for publicKey, signed by the test CA.
+        /// </summary>
+        public X509Certificate Issue(string subject, AsymmetricKeyParameter publicKey, string issuer, bool isCa)
+        {
+            X509V3CertificateGenerator generator = new X509V3CertificateGenerator();
+            generator.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+            generator.SetIssuerDN(new X509Name(issuer));
+            generator.SetSubjectDN(new X509Name(subject));
+            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            generator.SetNotAfter(DateTime.UtcNow.AddDays(30));
+            generator.SetPublicKey(publicKey);
+            generator.AddExtension(X509Extensions.BasicConstraints, true, new BasicConstraints(isCa));
+            return generator.Generate(new Asn1SignatureFactory("SHA256WITHRSA", Ca.Private));
         }
 
         public static (IWebHost, HttpClient) Start()
@@ -84,7 +128,8 @@ namespace talteZa.Tests
         public static JObject Call(HttpClient client, string action, object body)
         {
             HttpResponseMessage response = client.PostAsync("DSC/" + action, new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json")).Result;
-            JObject reply = JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            string text = response.Content.ReadAsStringAsync().Result;
+            JObject reply = JObject.Parse(text);
             string data = (string)reply["responseData"];
             if (data != null)
             {

@@ -748,6 +748,10 @@ namespace talteZa.Token
                 encryptedResponse.ErrorMessage = response.ErrorMessage;
                 return encryptedResponse;
             }
+            catch (EMBException embException)
+            {
+                return new ResponseBase { ErrorCode = embException.ErrorCode, ErrorMessage = embException.ErrorMessage, Status = 0 };
+            }
             catch (Exception)
             {
                 throw;

@@ -5,8 +5,9 @@ using System.Xml;
 namespace talteZa.TokenManager
 {
     /// <summary>
-    /// A SignedXml that signs with a key on the token. GetXml computes the signature first, so
-    /// the element it returns is signed.
+    /// A SignedXml that signs with a key on the token. The signature over the references added so
+    /// far is computed when the signing key is set: the provider learns its certificate only by
+    /// signing, and the callers put that certificate into the KeyInfo afterwards.
     /// </summary>
     public class CustomPkcs11SignedXml : SignedXml
     {
@@ -17,17 +18,12 @@ namespace talteZa.TokenManager
         public void SetSigningKey(AsymmetricAlgorithm key)
         {
             SigningKey = key;
+            ComputeSignature();
         }
 
         public void SetSigningKeyProvider(ISignerProvider signerProvider)
         {
-            SigningKey = new CustomPkcs11RsaKey(signerProvider);
-        }
-
-        public new XmlElement GetXml()
-        {
-            ComputeSignature();
-            return base.GetXml();
+            SetSigningKey(new CustomPkcs11RsaKey(signerProvider));
         }
     }
 }

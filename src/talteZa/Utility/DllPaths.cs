@@ -12,7 +12,13 @@ namespace talteZa.Utility
     /// </summary>
     public static class DllPaths
     {
-        public static Dictionary<string, string> dllPaths = new Dictionary<string, string>();
+        public static Dictionary<string, string> dllPaths;
+
+        // Filled once at first use, for the jobs that read dllPaths before any token list ran.
+        static DllPaths()
+        {
+            GetEValutPath();
+        }
 
         /// <summary>
         /// Reads the DllPaths section of the settings file into dllPaths.
