@@ -139,20 +139,18 @@ namespace talteZa.Tests
         }
 
         /// <summary>
-        /// Checks a Base64 CMS SignedData: one signer, whose signature verifies with the certificate
-        /// it carries, over data (attached, or given here when detached).
+        /// Checks a Base64 CMS SignedData over data, attached or detached: one signer, whose
+        /// signature verifies with the certificate it carries, which it returns.
         /// </summary>
-        public static X509Certificate VerifyCms(string signedText, byte[] data)
+        public static X509Certificate VerifyCms(string signedText, byte[] data, bool attached)
         {
             CmsSignedData signedData = new CmsSignedData(Convert.FromBase64String(signedText));
-            if (signedData.SignedContent == null)
+            Assert.Equal(attached, signedData.SignedContent != null);
+            if (!attached)
             {
                 signedData = new CmsSignedData(new CmsProcessableByteArray(data), Convert.FromBase64String(signedText));
             }
-            else
-            {
-                Assert.Equal(data, (byte[])signedData.SignedContent.GetContent());
-            }
+            Assert.Equal(data, (byte[])signedData.SignedContent.GetContent());
             SignerInformation signer = signedData.GetSignerInfos().GetSigners().Cast<SignerInformation>().Single();
             X509Certificate certificate = signedData.GetCertificates("Collection").GetMatches(signer.SignerID).Cast<X509Certificate>().Single();
             Assert.True(signer.Verify(certificate));

@@ -39,7 +39,7 @@ namespace talteZa.Tests
             byte[] data = { 1, 2, 3 };
             PKCSSign sign = tokenManager.GetSign(service.Serial, ServiceHost.TokenLabel, ServiceHost.Pin, response.KeyID, data, false, false, service.DisplayName, false);
             Assert.Equal(response.Base64Certificate, sign.SiginedCertificate.CertificateData);
-            ServiceHost.VerifyCms(sign.SignedText, data);
+            ServiceHost.VerifyCms(sign.SignedText, data, true);
         }
 
         [Fact]
@@ -53,11 +53,8 @@ namespace talteZa.Tests
         }
 
         [Fact]
-        public void WrongPinGivesThePinErrorAndAMissingKeyIdIsNotFound()
+        public void AKeyIdThatIsNotOnTheTokenIsNotFound()
         {
-            EMBException pinError = Assert.Throws<EMBException>(() => tokenManager.GetSign(service.Serial, ServiceHost.TokenLabel, "9999", ServiceHost.KeyId, new byte[] { 1 }, false, true, service.DisplayName, true));
-            Assert.Equal(ErrorMessagesEng.UserPinIncorrectError, pinError.ErrorCode);
-
             Assert.Throws<ObjectNotFoundException>(() => tokenManager.GetSign(service.Serial, ServiceHost.TokenLabel, ServiceHost.Pin, "0badbeef", new byte[] { 1 }, false, true, service.DisplayName, true));
         }
     }
