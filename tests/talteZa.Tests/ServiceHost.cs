@@ -2,7 +2,6 @@ using CertificateInfo;
 using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
 using Org.BouncyCastle.Asn1.X509;
-using Org.BouncyCastle.Cms;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
@@ -21,6 +20,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using talteZa.Common;
@@ -139,22 +139,16 @@ namespace talteZa.Tests
         }
 
         /// <summary>
-        /// Checks a Base64 CMS SignedData over data, attached or detached: one signer, whose
-        /// signature verifies with the certificate it carries, which it returns.
+        /// Checks a Base64 CMS SignedData over data, attached or detached, as .NET checks it: one
+        /// signer, whose signature verifies with the certificate it carries, which it returns.
         /// </summary>
-        public static X509Certificate VerifyCms(string signedText, byte[] data, bool attached)
+        public static X509Certificate2 VerifyCms(string signedText, byte[] data, bool attached)
         {
-            CmsSignedData signedData = new CmsSignedData(Convert.FromBase64String(signedText));
-            Assert.Equal(attached, signedData.SignedContent != null);
-            if (!attached)
-            {
-                signedData = new CmsSignedData(new CmsProcessableByteArray(data), Convert.FromBase64String(signedText));
-            }
-            Assert.Equal(data, (byte[])signedData.SignedContent.GetContent());
-            SignerInformation signer = signedData.GetSignerInfos().GetSigners().Cast<SignerInformation>().Single();
-            X509Certificate certificate = signedData.GetCertificates("Collection").GetMatches(signer.SignerID).Cast<X509Certificate>().Single();
-            Assert.True(signer.Verify(certificate));
-            return certificate;
+            SignedCms signedCms = attached ? new SignedCms() : new SignedCms(new ContentInfo(data), true);
+            signedCms.Decode(Convert.FromBase64String(signedText));
+            signedCms.CheckSignature(true);
+            Assert.Equal(data, signedCms.ContentInfo.Content);
+            return signedCms.SignerInfos.Cast<SignerInfo>().Single().Certificate;
         }
 
         public static string Run(string file, params string[] arguments)

@@ -59,6 +59,7 @@ namespace talteZa.Tests
             byte[] block = Convert.FromBase64String(signature);
             DigestInfo digestInfo = DigestInfo.GetInstance(Asn1Object.FromByteArray(rsa.ProcessBlock(block, 0, block.Length)));
             Assert.Equal(NistObjectIdentifiers.IdSha256, digestInfo.AlgorithmID.Algorithm);
+            Assert.Equal(DerNull.Instance, digestInfo.AlgorithmID.Parameters);
             Assert.Equal(32, digestInfo.GetDigest().Length);
         }
 
@@ -81,8 +82,8 @@ namespace talteZa.Tests
             JObject reply = Sign(dataType, dataType.StartsWith("Sha256") ? Sha256Hex(Text) : Text);
 
             Assert.Equal(1, (int)reply["status"]);
-            X509Certificate signer = ServiceHost.VerifyCms((string)reply["responseData"]["signedText"], Encoding.UTF8.GetBytes(Text), dataType == "TextPKCS7ATTACHED");
-            Assert.Equal(tokenCertificate, signer);
+            X509Certificate2 signer = ServiceHost.VerifyCms((string)reply["responseData"]["signedText"], Encoding.UTF8.GetBytes(Text), dataType == "TextPKCS7ATTACHED");
+            Assert.Equal(tokenCertificate.GetEncoded(), signer.RawData);
         }
 
         [Theory]
@@ -105,17 +106,28 @@ namespace talteZa.Tests
             VerifyXml((string)reply["responseData"]["signedText"]);
         }
 
+        private byte[] TbsCertificate()
+        {
+            return service.Issue("CN=Issued By Token", ServiceHost.KeyPair().Public, tokenCertificate.SubjectDN.ToString(), false).CertificateStructure.TbsCertificate.GetDerEncoded();
+        }
+
+        /// <summary>
+        /// The certificate made from TbsCertificate is signed by the token's key.
+        /// </summary>
+        private void VerifyIssued(string certificate)
+        {
+            X509Certificate issued = new X509CertificateParser().ReadCertificate(Convert.FromBase64String(certificate));
+            issued.Verify(tokenCertificate.GetPublicKey());
+            Assert.Equal("CN=Issued By Token", issued.SubjectDN.ToString());
+        }
+
         [Fact]
         public void PKCSSignOfATbsCertificateGivesACertificateSignedByTheTokenKey()
         {
-            X509Certificate template = service.Issue("CN=Issued By Token", ServiceHost.KeyPair().Public, tokenCertificate.SubjectDN.ToString(), false);
-
-            JObject reply = Sign("TBSCertificate", Convert.ToBase64String(template.CertificateStructure.TbsCertificate.GetDerEncoded()));
+            JObject reply = Sign("TBSCertificate", Convert.ToBase64String(TbsCertificate()));
 
             Assert.Equal(1, (int)reply["status"]);
-            X509Certificate issued = new X509CertificateParser().ReadCertificate(Convert.FromBase64String((string)reply["responseData"]["signedText"]));
-            issued.Verify(tokenCertificate.GetPublicKey());
-            Assert.Equal("CN=Issued By Token", issued.SubjectDN.ToString());
+            VerifyIssued((string)reply["responseData"]["signedText"]);
         }
 
         [Fact]
@@ -138,17 +150,19 @@ namespace talteZa.Tests
                     new { InputType = "TextPKCS7", Input = Text, Id = "text" },
                     new { InputType = "Sha256HashPKCS7", Input = "abc", Id = "short hash" },
                     new { InputType = "TextPKCS1", Input = Text, Id = "pkcs1" },
-                    new { InputType = "XML", Input = Convert.ToBase64String(Encoding.UTF8.GetBytes("<a><b>1</b></a>")), Id = "xml" }
+                    new { InputType = "XML", Input = Convert.ToBase64String(Encoding.UTF8.GetBytes("<a><b>1</b></a>")), Id = "xml" },
+                    new { InputType = "TBSCertificate", Input = Convert.ToBase64String(TbsCertificate()), Id = "tbs" }
                 }
             });
 
             Assert.Equal(1, (int)reply["status"]);
             JToken[] items = reply["responseData"]["bulkSignItems"].ToArray();
-            Assert.Equal(new[] { "text", "short hash", "pkcs1", "xml" }, items.Select(item => (string)item["id"]));
-            Assert.Equal(new[] { 1, 0, 1, 1 }, items.Select(item => (int)item["status"]));
+            Assert.Equal(new[] { "text", "short hash", "pkcs1", "xml", "tbs" }, items.Select(item => (string)item["id"]));
+            Assert.Equal(new[] { 1, 0, 1, 1, 1 }, items.Select(item => (int)item["status"]));
             ServiceHost.VerifyCms((string)items[0]["signedData"], Encoding.UTF8.GetBytes(Text), false);
             VerifyPkcs1((string)items[2]["signedData"]);
             VerifyXml((string)items[3]["signedData"]);
+            VerifyIssued((string)items[4]["signedData"]);
         }
 
         [Fact]

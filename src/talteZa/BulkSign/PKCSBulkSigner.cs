@@ -390,7 +390,7 @@ namespace talteZa.BulkSign
                 }
 
                 //SHA256WithRSA out of box support gives exception with [CKM_SHA256_RSA_PKCS], so use PKCS
-                Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier sigAlg = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha256WithRsaEncryption);
+                Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier sigAlg = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256, Org.BouncyCastle.Asn1.DerNull.Instance);
                 Org.BouncyCastle.Crypto.ISigner signer = new TokenManager.Pkcs11RsaSigner(sigAlg, session, PrivateKeyHandle);
                 Org.BouncyCastle.Crypto.ISignatureFactory signatureFact = new TokenManager.SignatureFactorySha256WithRsaEncryption(signer);
                 Org.BouncyCastle.Crypto.IStreamCalculator stream;
@@ -473,7 +473,7 @@ namespace talteZa.BulkSign
             try
             {
                 Org.BouncyCastle.Asn1.DerObjectIdentifier digestOid = new Org.BouncyCastle.Asn1.DerObjectIdentifier(signingAlgorithmOID);
-                Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier digestAlgoObj = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(digestOid, null);
+                Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier digestAlgoObj = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(digestOid, Org.BouncyCastle.Asn1.DerNull.Instance);
                 Org.BouncyCastle.Asn1.X509.DigestInfo diestInfoObj = new Org.BouncyCastle.Asn1.X509.DigestInfo(digestAlgoObj, inputHashValue);
                 return diestInfoObj.GetDerEncoded();
             }

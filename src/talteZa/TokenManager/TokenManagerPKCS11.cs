@@ -3558,7 +3558,7 @@ namespace talteZa.TokenManager
             try
             {
                 DerObjectIdentifier OBJ_I2ECPubKeyAlgorithm = new DerObjectIdentifier(oid);
-                AlgorithmIdentifier algId = new AlgorithmIdentifier(OBJ_I2ECPubKeyAlgorithm);
+                AlgorithmIdentifier algId = new AlgorithmIdentifier(OBJ_I2ECPubKeyAlgorithm, DerNull.Instance);
                 DigestInfo di = new DigestInfo(algId, hash);
                 return di.GetDerEncoded();
             }
