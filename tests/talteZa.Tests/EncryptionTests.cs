@@ -1,7 +1,4 @@
 using Newtonsoft.Json.Linq;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Pkcs;
-using Org.BouncyCastle.Security;
 using System;
 using System.IO;
 using System.Linq;
@@ -25,13 +22,7 @@ namespace talteZa.Tests
         {
             this.service = service;
             keyStoreFile = Path.Combine(service.Folder, "keystore.p12");
-            AsymmetricCipherKeyPair pair = ServiceHost.KeyPair();
-            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
-            store.SetKeyEntry("key", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(service.Issue("CN=Key Store", pair.Public, "CN=Test CA", false)) });
-            using (FileStream file = File.Create(keyStoreFile))
-            {
-                store.Save(file, KeyStorePass.ToCharArray(), new SecureRandom());
-            }
+            File.WriteAllBytes(keyStoreFile, service.Pfx("CN=Key Store", KeyStorePass));
         }
 
         private JObject Bulk(string keyStore, string pass, string direction, string input, string output)

@@ -3,11 +3,11 @@ using Microsoft.AspNetCore.Hosting;
 using Newtonsoft.Json;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.OpenSsl;
+using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
 using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
@@ -24,6 +24,8 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using talteZa.Common;
+using talteZa.Enum;
+using talteZa.KeyGeneration;
 using talteZa.Model;
 using talteZa.TokenManager;
 using Xunit;
@@ -51,7 +53,6 @@ namespace talteZa.Tests
         public readonly string Serial;
         public readonly string DisplayName;
         public readonly AsymmetricCipherKeyPair Ca = KeyPair();
-        public readonly X509Certificate CaCertificate;
         /// <summary>
         /// The reply of the InstallCertificate job that put a certificate for the token's key
         /// (issued by the test CA) onto the token.
@@ -70,18 +71,27 @@ namespace talteZa.Tests
             // The name a page builds from the token list: <token name>-<serial>(<label>).
             DisplayName = ProviderToken.GetTokenName(Provider) + "-" + Serial + "(" + TokenLabel + ")";
             (host, Client) = Start();
-            CaCertificate = Issue("CN=Test CA", Ca.Public, "CN=Test CA", true);
-            AsymmetricKeyParameter tokenKey = (AsymmetricKeyParameter)new PemReader(File.OpenText(Path.Combine(Folder, "token", "key-" + KeyId + ".pem"))).ReadObject();
-            RsaPrivateCrtKeyParameters privateKey = (RsaPrivateCrtKeyParameters)tokenKey;
+            RsaPrivateCrtKeyParameters privateKey = (RsaPrivateCrtKeyParameters)new PemReader(File.OpenText(Path.Combine(Folder, "token", "key-" + KeyId + ".pem"))).ReadObject();
             X509Certificate tokenCertificate = Issue("CN=Token Signer", new RsaKeyParameters(false, privateKey.Modulus, privateKey.PublicExponent), "CN=Test CA", false);
             Installed = Call("InstallCertificate", new { KeyStoreDisplayName = DisplayName, Certificate = Convert.ToBase64String(tokenCertificate.GetEncoded()), KeyStorePassphrase = Pin });
         }
 
         public static AsymmetricCipherKeyPair KeyPair()
         {
-            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
-            generator.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
-            return generator.GenerateKeyPair();
+            return KeyPairFactory.GenerateKeyPair(KeyType.RSA_2048, new SecureRandom());
+        }
+
+        /// <summary>
+        /// A PKCS#12 key store: a new key with a certificate for subject from the test CA.
+        /// </summary>
+        public byte[] Pfx(string subject, string password)
+        {
+            AsymmetricCipherKeyPair pair = KeyPair();
+            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
+            store.SetKeyEntry("key", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(Issue(subject, pair.Public, "CN=Test CA", false)) });
+            MemoryStream pfx = new MemoryStream();
+            store.Save(pfx, password.ToCharArray(), new SecureRandom());
+            return pfx.ToArray();
         }
 
         /// <summary>

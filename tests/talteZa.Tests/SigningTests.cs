@@ -4,8 +4,6 @@ using Org.BouncyCastle.Asn1.Nist;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Encodings;
 using Org.BouncyCastle.Crypto.Engines;
-using Org.BouncyCastle.Pkcs;
-using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
 using System;
 using System.Globalization;
@@ -178,11 +176,6 @@ namespace talteZa.Tests
         [Fact]
         public void InstallCertificateWritesAPfxFromTheMemoryStore()
         {
-            var pair = ServiceHost.KeyPair();
-            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
-            store.SetKeyEntry("key", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(service.Issue("CN=Memory Store", pair.Public, "CN=Test CA", false)) });
-            MemoryStream pfx = new MemoryStream();
-            store.Save(pfx, "pfx-pass".ToCharArray(), new SecureRandom());
             string folder = Directory.CreateDirectory(Path.Combine(service.Folder, "pfx")).FullName;
             // The file name carries the date with its separators taken out by a hidden string: a
             // date format without '/' keeps the name inside one folder.
@@ -190,7 +183,7 @@ namespace talteZa.Tests
             CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
             try
             {
-                JObject reply = service.Call("InstallCertificate", new { KeyStoreDisplayName = faa.ffe.Ep(), Certificate = Convert.ToBase64String(pfx.ToArray()), KeyStorePassphrase = "pfx-pass", PFXPath = folder });
+                JObject reply = service.Call("InstallCertificate", new { KeyStoreDisplayName = faa.ffe.Ep(), Certificate = Convert.ToBase64String(service.Pfx("CN=Memory Store", "pfx-pass")), KeyStorePassphrase = "pfx-pass", PFXPath = folder });
 
                 Assert.Equal(1, (int)reply["status"]);
                 X509Certificate2 written = new X509Certificate2((string)reply["responseData"]["downloadedPath"], "pfx-pass");
