@@ -81,7 +81,7 @@ namespace talteZa
                         catch (Exception)
                         {
 
-                            return;
+                            throw;
                         }
 
                         PdfReader reader = new PdfReader(filename1Path);

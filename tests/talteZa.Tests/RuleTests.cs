@@ -2,6 +2,7 @@ using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
 using talteZa.Common;
 using talteZa.Enum;
+using talteZa.Model;
 using talteZa.Models;
 using talteZa.Utility;
 using Xunit;
@@ -19,6 +20,18 @@ namespace talteZa.Tests
 
             Assert.NotEqual(json, encrypted);
             Assert.Equal(json, EncryptionHelper.Decrypt(encrypted));
+        }
+
+        [Fact]
+        public void ADisplayNameParsesBackToTheProviderItWasBuiltFor()
+        {
+            foreach (string provider in new[] { faa.ffe.bX(), faa.ffe.CB(), faa.ffe.CE(), faa.ffe.bY(), faa.ffe.bv(), faa.ffe.bz(), faa.ffe.Ca(), faa.ffe.CC(), faa.ffe.CD(), faa.ffe.Cc(), faa.ffe.bu() })
+            {
+                // The name a page builds from the token list: <token name>-<serial>(<label>).
+                ProviderToken token = ProviderToken.GetProviderToken(ProviderToken.GetTokenName(provider) + "-0630db76e2463cd3(Label)");
+
+                Assert.Equal(provider, token.KeyStoreProvider);
+            }
         }
 
         [Theory]

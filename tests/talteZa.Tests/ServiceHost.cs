@@ -64,6 +64,9 @@ namespace talteZa.Tests
 
         public ServiceHost()
         {
+            // The memory store's key cache and its data protection keys live in the user profile:
+            // the run's folder stands in for it.
+            Environment.SetEnvironmentVariable("HOME", Folder);
             string conf = Run(Path.Combine(Root, "stubs", "softhsm-token.sh"), Path.Combine(Folder, "token"), TokenLabel, Pin, KeyId).Trim();
             // SoftHSM reads its configuration through the C environment, not .NET's copy of it.
             setenv("SOFTHSM2_CONF", conf, 1);

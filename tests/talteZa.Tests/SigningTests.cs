@@ -5,7 +5,9 @@ using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Encodings;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.X509;
+using Org.BouncyCastle.Pkcs;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -14,6 +16,9 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
 using System.Xml;
+using talteZa.Common;
+using talteZa.Enum;
+using talteZa.P12Manager;
 using talteZa.TokenManager;
 using Xunit;
 using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
@@ -194,6 +199,24 @@ namespace talteZa.Tests
             {
                 CultureInfo.DefaultThreadCurrentCulture = culture;
             }
+        }
+    
+
+        [Fact]
+        public void AKeyMadeForACsrInTheMemoryStoreIsKeptProtectedAndPackedWithItsCertificate()
+        {
+            // The service's GenrateCSR does not reach the store: its subject comes from hidden separators.
+            string csr = PKCS12MemoryKeystore.GenrateCSR("CN=Memory CSR", KeyType.RSA_2048).cSR;
+            X509Certificate certificate = service.Issue("CN=Memory CSR", new Pkcs10CertificationRequest(Convert.FromBase64String(csr)).GetPublicKey(), "CN=Test CA", false);
+
+            string pfx = PKCS12MemoryKeystore.CreatePfxFileWithFullChain(certificate, new List<X509Certificate> { certificate }, "pfx-pass");
+
+            X509Certificate2 packed = new X509Certificate2(Convert.FromBase64String(pfx), "pfx-pass");
+            Assert.True(packed.HasPrivateKey);
+            Assert.Equal(certificate.GetEncoded(), packed.RawData);
+            // The pending key pair on disk is out of reach of the encoding the program carries.
+            string cache = File.ReadAllText(Path.Combine(service.Folder, "talteZa", "tools", "UserP12s", "P12DiskCache"));
+            Assert.DoesNotContain(csr, Record.Exception(() => cache = EncryptionHelper.Decrypt(cache)) == null ? cache : "");
         }
     }
 }

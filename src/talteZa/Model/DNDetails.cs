@@ -75,9 +75,9 @@ namespace talteZa.Model
                 Subject.Append(faa.ffe.eD()).Append(faa.ffe.Bu() + OrganizationalUnit + faa.ffe.Bu());
             if (!string.IsNullOrWhiteSpace(PostalCode))
                 Subject.Append(faa.ffe.ed()).Append(faa.ffe.Bu() + PostalCode + faa.ffe.Bu());
-            // Drops the first character, which comes from the first appended prefix. If every part
-            // is blank the builder is empty and Substring(1, -1) throws.
-            return Subject.ToString().Substring(1,Subject.ToString().Length-1);
+            // Drops the first character, which comes from the first appended prefix; with every part
+            // blank the subject is empty.
+            return Subject.Length == 0 ? Subject.ToString() : Subject.ToString().Substring(1,Subject.ToString().Length-1);
         }
     }
 }

@@ -78,9 +78,8 @@ namespace talteZa.Model
                 throw new EMBException(faa.ffe.eg(), null);
             }
             string ID = tmp[0].Trim();
-            // Assumes the label ends with one closing character; the length is taken before
-            // trimming, so trailing spaces shift the cut.
-            string Name = tmp[1].Trim().Substring(0, tmp[1].Length - 1);
+            // Assumes the label ends with one closing character.
+            string Name = tmp[1].Trim().Substring(0, tmp[1].Trim().Length - 1);
             // Manufacturer and model are not carried in the display name and come back empty.
             return new ProviderToken(faa.ffe.b(), faa.ffe.b(), ID, Name, GetProviderName(ProviderName));
         }
@@ -120,14 +119,12 @@ namespace talteZa.Model
         }
 
         /// <summary>
-        /// Inverse of GetTokenName. Two token names map to the same provider, and one of them
-        /// matches the provider name directly, so a round trip does not always give back the
-        /// original provider.
+        /// Inverse of GetTokenName.
         /// </summary>
         public static string GetProviderName(string ProviderName)
         {
             if (ProviderName == faa.ffe.ek())
-                return faa.ffe.CC();
+                return faa.ffe.CD();
             if (ProviderName == faa.ffe.eK())
                 return faa.ffe.CC();
             if (ProviderName == faa.ffe.eh())
@@ -135,7 +132,7 @@ namespace talteZa.Model
             if (ProviderName == faa.ffe.eH())
                 return faa.ffe.bX();
             if (ProviderName == faa.ffe.CE())
-                return faa.ffe.CB();
+                return faa.ffe.CE();
             if (ProviderName == faa.ffe.eI())
                 return faa.ffe.bY();
             if (ProviderName == faa.ffe.ei())

@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
+using Microsoft.AspNetCore.DataProtection;
 using talteZa.Common;
 
 namespace talteZa.P12Manager
@@ -18,6 +19,9 @@ namespace talteZa.P12Manager
         List<T> _MemoryList;
         private JsonSerializerSettings _JsonSerializerSettings;
         string _FilePath;
+        // The list holds private keys: it is kept under this user's data protection key, which
+        // the platform keeps outside the program.
+        private static readonly IDataProtector _Protector = DataProtectionProvider.Create("talteZa").CreateProtector("P12DiskCache");
 
 
         public DiskBasedList()
@@ -42,7 +46,17 @@ namespace talteZa.P12Manager
                 {
                     // A missing, undecryptable or malformed file falls back to an empty list, and
                     // the next write replaces it.
-                    _MemoryList = JsonConvert.DeserializeObject<List<T>>(EncryptionHelper.Decrypt(File.ReadAllText(_FilePath, System.Text.Encoding.UTF8)));
+                    string text = File.ReadAllText(_FilePath, System.Text.Encoding.UTF8);
+                    try
+                    {
+                        text = _Protector.Unprotect(text);
+                    }
+                    catch (Exception)
+                    {
+                        // A list written before the cache was protected; the next write protects it.
+                        text = EncryptionHelper.Decrypt(text);
+                    }
+                    _MemoryList = JsonConvert.DeserializeObject<List<T>>(text);
                 }
                 catch (Exception)
                 {
@@ -88,7 +102,7 @@ namespace talteZa.P12Manager
             {
                 DirectoryInfo di = Directory.CreateDirectory(directory);
             }
-            File.WriteAllText(_FilePath, EncryptionHelper.Encrypt(JsonConvert.SerializeObject(_MemoryList, _JsonSerializerSettings), "ENCRYPTION_KEY_PLACEHOLDER"), System.Text.Encoding.UTF8);
+            File.WriteAllText(_FilePath, _Protector.Protect(JsonConvert.SerializeObject(_MemoryList, _JsonSerializerSettings)), System.Text.Encoding.UTF8);
         }
 
     }

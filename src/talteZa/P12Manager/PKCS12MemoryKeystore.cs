@@ -286,10 +286,15 @@ namespace talteZa.P12Manager
                 certificateAfterParsing = CreatePfxFileWithFullChain(bouncyCastleX509Cert, certChain, certPassword);
                 msCertificate2 = new X509Certificate2(Convert.FromBase64String(certificateAfterParsing), certPassword, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
             }
+            catch (EMBException)
+            {
+                // A bundle whose key pair is not in the store is reported as such.
+                throw;
+            }
             catch (Exception)
             {
-                // On any failure the input is treated as an existing PFX and loaded with the same
-                // password.
+                // On any other failure the input is treated as an existing PFX and loaded with the
+                // same password.
                 certificateAfterParsing = certificateBase64;
                 msCertificate2 = null;
             }
