@@ -2,6 +2,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
 using System.Linq;
+using talteZa.Enum;
 using talteZa.TokenManager;
 using Xunit;
 
@@ -69,6 +70,26 @@ namespace talteZa.Tests
 
             Assert.Equal(1, (int)decryption["responseData"]["data"].Single()["status"]);
             Assert.Equal("for the key store only", File.ReadAllText(Path.Combine(decrypted, "note.txt")));
+        }
+
+        [Fact]
+        public void BulkEncryptionWithAKeyLongerThan2048BitsRoundTrips()
+        {
+            string keyId = new TokenManagerPKCS11(ServiceHost.Module).GenerateSelfSignedCertificatePKCS11("CN=Long Key", service.Serial, ServiceHost.TokenLabel, ServiceHost.Pin, 24, 3072).KeyID;
+            string longKeyStore = Path.Combine(service.Folder, "keystore-4096.p12");
+            File.WriteAllBytes(longKeyStore, service.Pfx("CN=Long Key Store", KeyStorePass, KeyType.RSA_4096));
+            string input = Folder("plain-long");
+            File.WriteAllText(Path.Combine(input, "long.txt"), "under a long key");
+
+            foreach ((string keyStore, string pass, string name) in new[] { (service.DisplayName, ServiceHost.Pin, "token"), (longKeyStore, KeyStorePass, "file") })
+            {
+                string encrypted = Folder("encrypted-long-" + name), decrypted = Folder("decrypted-long-" + name);
+                service.Call("BulkEncryption", new { KeyStoreDisplayName = keyStore, KeyStorePassphrase = pass, KeyId = keyId, InputPath = input, OutputPath = encrypted, BulkEncryptionRequestType = "ENCRYPT" });
+                JObject decryption = service.Call("BulkEncryption", new { KeyStoreDisplayName = keyStore, KeyStorePassphrase = pass, KeyId = keyId, InputPath = encrypted, OutputPath = decrypted, BulkEncryptionRequestType = "DECRYPT" });
+
+                Assert.Equal(1, (int)decryption["responseData"]["data"].Single()["status"]);
+                Assert.Equal("under a long key", File.ReadAllText(Path.Combine(decrypted, "long.txt")));
+            }
         }
 
         [Fact]

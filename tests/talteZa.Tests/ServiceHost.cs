@@ -87,9 +87,9 @@ namespace talteZa.Tests
         /// <summary>
         /// A PKCS#12 key store: a new key with a certificate for subject from the test CA.
         /// </summary>
-        public byte[] Pfx(string subject, string password)
+        public byte[] Pfx(string subject, string password, KeyType keyType = KeyType.RSA_2048)
         {
-            AsymmetricCipherKeyPair pair = KeyPair();
+            AsymmetricCipherKeyPair pair = KeyPairFactory.GenerateKeyPair(keyType, new SecureRandom());
             Pkcs12Store store = new Pkcs12StoreBuilder().Build();
             store.SetKeyEntry("key", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(Issue(subject, pair.Public, "CN=Test CA", false)) });
             MemoryStream pfx = new MemoryStream();

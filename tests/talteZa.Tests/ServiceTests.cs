@@ -45,13 +45,14 @@ namespace talteZa.Tests
         }
 
         [Fact]
-        public void ListAllCertificateFindsTheInstalledCertificate()
+        public void ListAllCertificateWithOrWithoutABodyFindsTheInstalledCertificate()
         {
-            JObject reply = service.Call("ListAllCertificate", new { });
-
-            JToken certificate = reply["responseData"]["certificates"].Single(c => (string)c["keyStoreID"] == service.Serial);
-            Assert.Equal("CN=Token Signer", (string)certificate["subject"]);
-            Assert.Equal(ServiceHost.KeyId, ((string)certificate["keyId"]).ToLower());
+            foreach (JObject reply in new[] { service.Call("ListAllCertificate", new { }), ServiceHost.Call(service.Client, "ListAllCertificate", null) })
+            {
+                Assert.Equal(1, (int)reply["status"]);
+                JToken certificate = reply["responseData"]["certificates"].Single(c => (string)c["keyStoreID"] == service.Serial && ((string)c["keyId"]).ToLower() == ServiceHost.KeyId);
+                Assert.Equal("CN=Token Signer", (string)certificate["subject"]);
+            }
         }
 
         [Fact]
@@ -59,7 +60,7 @@ namespace talteZa.Tests
         {
             JObject reply = service.Call("ListCertificate", new { KeyStoreDisplayName = service.DisplayName }, "key-7");
 
-            JToken certificate = reply["responseData"]["certificates"].Single();
+            JToken certificate = reply["responseData"]["certificates"].Single(c => ((string)c["keyId"]).ToLower() == ServiceHost.KeyId);
             Assert.Equal("CN=Token Signer", (string)certificate["subject"]);
             Assert.Equal(service.DisplayName, ProviderToken.GetTokenName((string)service.Installed["responseData"]["keyStoreProvider"]) + "-" + certificate["keyStoreID"] + "(" + certificate["keyStoreName"] + ")");
         }

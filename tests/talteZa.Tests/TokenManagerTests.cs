@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.X509;
 using System;
@@ -40,6 +41,10 @@ namespace talteZa.Tests
             PKCSSign sign = tokenManager.GetSign(service.Serial, ServiceHost.TokenLabel, ServiceHost.Pin, response.KeyID, data, false, false, service.DisplayName, false);
             Assert.Equal(response.Base64Certificate, sign.SiginedCertificate.CertificateData);
             ServiceHost.VerifyCms(sign.SignedText, data, true);
+            // With its key on the token it is the user's own certificate, not a foreign root: the
+            // certificate list shows it.
+            JObject list = service.Call("ListCertificate", new { KeyStoreDisplayName = service.DisplayName });
+            Assert.Contains(response.KeyID, list["responseData"]["certificates"].Select(c => (string)c["keyId"]));
         }
 
         [Fact]

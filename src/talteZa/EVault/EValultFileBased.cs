@@ -1,5 +1,6 @@
 using Org.BouncyCastle.Crypto.Encodings;
 using Org.BouncyCastle.Crypto.Engines;
+using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Utilities.Encoders;
 using System;
 using System.Collections.Generic;
@@ -14,7 +15,8 @@ namespace talteZa.EVault
 {
     /// <summary>
     /// Bulk encryption with the key of a PKCS#12 file, in the token's file format: the file under
-    /// AES-128 (ECB, PKCS#7) and then the AES key under RSA PKCS#1 v1.5, as 512 hex characters.
+    /// AES-128 (ECB, PKCS#7) and then the AES key under RSA PKCS#1 v1.5, as two hex characters per
+    /// byte of the RSA modulus.
     /// </summary>
     public class EValultFileBased : FileBasedKeyStore
     {
@@ -80,13 +82,14 @@ namespace talteZa.EVault
         {
             string outputPath = Path.Combine(request.OutputPath, Path.GetFileNameWithoutExtension(inputFile));
             byte[] content = System.IO.File.ReadAllBytes(inputFile);
-            byte[] encryptedKey = Hex.Decode(content.Skip(content.Length - 512).ToArray());
+            int wrappedKeyLength = (((RsaKeyParameters)PrivateKey).Modulus.BitLength + 7) / 8 * 2;
+            byte[] encryptedKey = Hex.Decode(content.Skip(content.Length - wrappedKeyLength).ToArray());
             Pkcs1Encoding cipher = new Pkcs1Encoding(new RsaEngine());
             cipher.Init(false, PrivateKey);
             using (Aes aes = Aes.Create())
             {
                 aes.Key = cipher.ProcessBlock(encryptedKey, 0, encryptedKey.Length);
-                System.IO.File.WriteAllBytes(outputPath, aes.DecryptEcb(content.Take(content.Length - 512).ToArray(), PaddingMode.PKCS7));
+                System.IO.File.WriteAllBytes(outputPath, aes.DecryptEcb(content.Take(content.Length - wrappedKeyLength).ToArray(), PaddingMode.PKCS7));
             }
             return outputPath;
         }

@@ -229,7 +229,7 @@ namespace talteZa.Token
                 ResponseDataListPKCSCertificate responseDataListPKCSCertificate = ListCertificates(OceflnjjsafsFjikBerofyFgglfsmLboirania());
                 if (responseDataListPKCSCertificate.Status == 1)
                 {
-                    if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
+                    if (string.IsNullOrEmpty(encryptedRequest?.encryptionKeyId))
                     {
                         encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), Read_metadAtA());
                     }
@@ -1448,6 +1448,11 @@ namespace talteZa.Token
                         pkcsSignResult.SignedText = dataResponse.signedXml;
                         CommonUtils.WriteLog(sijqdFijbmgdpwbbSdid());
                     }
+                    else
+                    {
+                        // The keychain helper signs text only.
+                        throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
+                    }
                 pkcsSignResult.FingerPrint = fingerPrint;
                 response.Data = pkcsSignResult;
                 response.Status = 1;
@@ -1664,6 +1669,7 @@ namespace talteZa.Token
                             }
                             break;
                         default:
+                            pKCSBulkSigner.CloseSession();
                             throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
                     }
                     pKCSBulkOutputs.Add(pKCSBulkOutputItem);
@@ -2278,7 +2284,7 @@ namespace talteZa.Token
         {
             try
             {
-                ASCIIEncoding encoding = new ASCIIEncoding();
+                UTF8Encoding encoding = new UTF8Encoding();
                 byte[] data = encoding.GetBytes(cpuCode);
                 HttpWebRequest request = WebRequest.Create(url + urlIs) as HttpWebRequest;
                 request.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None || request.RequestUri.IsLoopback;

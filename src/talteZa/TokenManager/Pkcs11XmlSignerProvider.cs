@@ -155,8 +155,12 @@ namespace talteZa.TokenManager
                         // Find first private key matching specified search template
                         List<ObjectHandle> foundPrivateKeys = session.FindAllObjects(privateKeySearchAttributes);
                         // With no key ID every RSA private key matches and the first one found is
-                        // used; if none match this is null.
+                        // used.
                         ObjectHandle privateKey = foundPrivateKeys.FirstOrDefault();
+                        if (privateKey == null)
+                        {
+                            throw new ObjectNotFoundException(ErrorMessagesEng.KeyNotFound + PrivateKeyId + ErrorMessagesEng.KeyNotFoundSuffix);
+                        }
 
                         List<ObjectAttribute> Certificatesize = new List<ObjectAttribute>
                         {

@@ -57,6 +57,8 @@ namespace talteZa.TokenManager
                     try
                     {
                         shouldRetry = false;
+                        // A retry lists every slot again.
+                        Tokens.Clear();
 
                         // ===== INCREASE DELAY BASED ON RETRY COUNT =====
                         int currentDelay = 500 + (retryCount * 1000); // 500ms, 1500ms, 2500ms
@@ -894,8 +896,10 @@ namespace talteZa.TokenManager
                                 // Also check if subject contains common CA indicators
                                 if (!isRootCA && parsedCert.Subject == parsedCert.Issuer)
                                 {
-                                    // Self-signed certificates are typically CA certificates
-                                    if (parsedCert.Subject.Contains("CN=") || parsedCert.Subject.Contains("O="))
+                                    // Self-signed certificates are typically CA certificates, unless their
+                                    // key pair is on the token, as GenerateSelfSignedCertificatePKCS11 leaves it
+                                    if ((parsedCert.Subject.Contains("CN=") || parsedCert.Subject.Contains("O=")) &&
+                                        Session.FindAllObjects(new List<ObjectAttribute> { new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PUBLIC_KEY), new ObjectAttribute(CKA.CKA_ID, objectAttributes[1].GetValueAsByteArray()) }).Count == 0)
                                     {
                                         isRootCA = true;
                                         Utility.CommonUtils.WriteLog($"CA Certificate found with Label {objectLabel} (self-signed) to Skip in cert in PKCS Library");
@@ -1070,8 +1074,10 @@ namespace talteZa.TokenManager
                                 // Also check if subject contains common CA indicators
                                 if (!isRootCA && parsedCert.Subject == parsedCert.Issuer)
                                 {
-                                    // Self-signed certificates are typically CA certificates
-                                    if (parsedCert.Subject.Contains("CN=") || parsedCert.Subject.Contains("O="))
+                                    // Self-signed certificates are typically CA certificates, unless their
+                                    // key pair is on the token, as GenerateSelfSignedCertificatePKCS11 leaves it
+                                    if ((parsedCert.Subject.Contains("CN=") || parsedCert.Subject.Contains("O=")) &&
+                                        Session.FindAllObjects(new List<ObjectAttribute> { new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PUBLIC_KEY), new ObjectAttribute(CKA.CKA_ID, objectAttributes[1].GetValueAsByteArray()) }).Count == 0)
                                     {
                                         isRootCA = true;
                                         Utility.CommonUtils.WriteLog($"CA Certificate found with Label {objectLabel} (self-signed) to Skip in cert in PKCS Library");
@@ -1242,6 +1248,7 @@ namespace talteZa.TokenManager
                             // Check if private keys exist on the token
                             List<ObjectAttribute> keySearchTemplate = new List<ObjectAttribute>();
                             keySearchTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PRIVATE_KEY));
+                            keySearchTemplate.Add(new ObjectAttribute(CKA.CKA_ID, searchId));
 
                             List<ObjectHandle> foundKeys = Session.FindAllObjects(keySearchTemplate);
 
@@ -2457,6 +2464,9 @@ namespace talteZa.TokenManager
 
                         Directory.CreateDirectory(request.OutputPath);
 
+                        // The wrapped key is at the end, two hex characters per byte of the RSA modulus.
+                        int wrappedKeyLength = (((RsaKeyParameters)cert.GetPublicKey()).Modulus.BitLength + 7) / 8 * 2;
+
                         foreach (string inputFile in inputFiles)
                         {
                             try
@@ -2467,17 +2477,16 @@ namespace talteZa.TokenManager
 
                                 using (FileStream fileStream = fileInfo.Open(FileMode.Open))
                                 {
-                                    byte[] mbt = new byte[512];
+                                    byte[] mbt = new byte[wrappedKeyLength];
                                     MemoryStream ms = new MemoryStream();
-                                    // 512 push into
 
                                     fileStream.CopyTo(ms);
                                     fileStream.Position = 0;
 
                                     using (BinaryReader br = new BinaryReader(ms))
                                     {
-                                        br.BaseStream.Seek(fileStream.Length - 512, SeekOrigin.Begin);
-                                        br.Read(mbt, 0, 512);
+                                        br.BaseStream.Seek(fileStream.Length - wrappedKeyLength, SeekOrigin.Begin);
+                                        br.Read(mbt, 0, wrappedKeyLength);
 
                                         byte[] byt = Hex.Decode(mbt);
 
@@ -2497,7 +2506,7 @@ namespace talteZa.TokenManager
                                     using (FileStream fileStream = fileInfo.Open(FileMode.Open))
                                     {
                                         fileStream.CopyTo(stream);
-                                        stream.SetLength(Math.Max(0, fileInfo.Length - 512));
+                                        stream.SetLength(Math.Max(0, fileInfo.Length - wrappedKeyLength));
                                         stream.Position = 0;
                                     }
 
