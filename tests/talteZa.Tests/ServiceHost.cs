@@ -79,9 +79,9 @@ namespace talteZa.Tests
             Installed = Call("InstallCertificate", new { KeyStoreDisplayName = DisplayName, Certificate = Convert.ToBase64String(tokenCertificate.GetEncoded()), KeyStorePassphrase = Pin });
         }
 
-        public static AsymmetricCipherKeyPair KeyPair()
+        public static AsymmetricCipherKeyPair KeyPair(KeyType keyType = KeyType.RSA_2048)
         {
-            return KeyPairFactory.GenerateKeyPair(KeyType.RSA_2048, new SecureRandom());
+            return KeyPairFactory.GenerateKeyPair(keyType, new SecureRandom());
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace talteZa.Tests
         /// </summary>
         public byte[] Pfx(string subject, string password, KeyType keyType = KeyType.RSA_2048)
         {
-            AsymmetricCipherKeyPair pair = KeyPairFactory.GenerateKeyPair(keyType, new SecureRandom());
+            AsymmetricCipherKeyPair pair = KeyPair(keyType);
             Pkcs12Store store = new Pkcs12StoreBuilder().Build();
             store.SetKeyEntry("key", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(Issue(subject, pair.Public, "CN=Test CA", false)) });
             MemoryStream pfx = new MemoryStream();
