@@ -2292,8 +2292,9 @@ namespace talteZa.Token
                 request.ContentType = bgeffjrrgemeqdoputeolss();
                 request.ContentLength = data.Length;
                 request.Expect = bgeffjrrgemeqdoputeolss();
-                request.GetRequestStream().Write(data, 0, data.Length);
-                HttpWebResponse response = request.GetResponse() as HttpWebResponse;
+                using (var requestStream = request.GetRequestStream())
+                    requestStream.Write(data, 0, data.Length);
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
                 using (var streamReader = new StreamReader(response.GetResponseStream()))
                 {
                     var result = streamReader.ReadToEnd();
