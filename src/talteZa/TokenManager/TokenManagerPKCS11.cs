@@ -303,7 +303,7 @@ namespace talteZa.TokenManager
 
                     using (Session Session = Slot.OpenSession(SessionType.ReadWrite))
                     {
-                        const F FHASH = F.SHA256;
+                        const HashFunction FHASH = HashFunction.SHA256;
 
                         try
                         {
@@ -472,7 +472,7 @@ namespace talteZa.TokenManager
                     using (Session Session = Slot.OpenSession(SessionType.ReadWrite))
                     {
                         CommonUtils.WriteLog("Open Session created without login and started to login ");
-                        const F FHASH = F.SHA256;
+                        const HashFunction FHASH = HashFunction.SHA256;
 
                         try
                         {
@@ -1440,24 +1440,24 @@ namespace talteZa.TokenManager
 
                         // ==================>   selct hash <=====================
 
-                        const F FHASH = F.SHA256;
+                        const HashFunction FHASH = HashFunction.SHA256;
 
                         string sigAlgo = null;
                         switch (FHASH)
                         {
-                            case F.SHA1:
+                            case HashFunction.SHA1:
                                 keyGenMechanism = new Mechanism(CKM.CKM_SHA1_RSA_PKCS);
                                 sigAlgo = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha1WithRsaEncryption.Id;
                                 break;
-                            case F.SHA256:
+                            case HashFunction.SHA256:
                                 keyGenMechanism = new Mechanism(CKM.CKM_SHA256_RSA_PKCS);//Default
                                 sigAlgo = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha256WithRsaEncryption.Id;
                                 break;
-                            case F.SHA384:
+                            case HashFunction.SHA384:
                                 keyGenMechanism = new Mechanism(CKM.CKM_SHA384_RSA_PKCS);
                                 sigAlgo = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha384WithRsaEncryption.Id;
                                 break;
-                            case F.SHA512:
+                            case HashFunction.SHA512:
                                 keyGenMechanism = new Mechanism(CKM.CKM_SHA512_RSA_PKCS);
                                 sigAlgo = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha512WithRsaEncryption.Id;
                                 break;
@@ -1744,7 +1744,7 @@ namespace talteZa.TokenManager
             try
             {
                 bool IsDetached = true;
-                const F FHASH = F.SHA256;
+                const HashFunction FHASH = HashFunction.SHA256;
 
                 using (Pkcs11 = new Pkcs11(_libraryPath, AppType.MultiThreaded))
                 {
@@ -2322,7 +2322,7 @@ namespace talteZa.TokenManager
 
                     using (Session = Slot.OpenSession(SessionType.ReadWrite))
                     {
-                        const F FHASH = F.SHA256;
+                        const HashFunction FHASH = HashFunction.SHA256;
 
                         try
                         {
@@ -3696,21 +3696,21 @@ namespace talteZa.TokenManager
         /// <param name="fHash"></param>
         /// <returns></returns>
         /// <exception cref="NotSupportedException"></exception>
-        internal static string GetSignatureAlgoID(F fHash)
+        internal static string GetSignatureAlgoID(HashFunction fHash)
         {
             string sigAlgo = null;
             switch (fHash)
             {
-                case F.SHA1:
+                case HashFunction.SHA1:
                     sigAlgo = OID.SHA1;
                     break;
-                case F.SHA256:
+                case HashFunction.SHA256:
                     sigAlgo = OID.SHA256;
                     break;
-                case F.SHA384:
+                case HashFunction.SHA384:
                     sigAlgo = OID.SHA384;
                     break;
-                case F.SHA512:
+                case HashFunction.SHA512:
                     sigAlgo = OID.SHA512;
                     break;
                 default:
@@ -3726,7 +3726,7 @@ namespace talteZa.TokenManager
         /// <param name="hashFunction"></param>
         /// <returns></returns>
         /// <exception cref="NotSupportedException"></exception>
-        internal static IDigest GetIDigest(F hashFunction)
+        internal static IDigest GetIDigest(HashFunction hashFunction)
         {
             IDigest digest = null;
 
@@ -3734,16 +3734,16 @@ namespace talteZa.TokenManager
             {
                 switch (hashFunction)
                 {
-                    case F.SHA1:
+                    case HashFunction.SHA1:
                         digest = new Sha1Digest();
                         break;
-                    case F.SHA256:
+                    case HashFunction.SHA256:
                         digest = new Sha256Digest();
                         break;
-                    case F.SHA384:
+                    case HashFunction.SHA384:
                         digest = new Sha384Digest();
                         break;
-                    case F.SHA512:
+                    case HashFunction.SHA512:
                         digest = new Sha512Digest();
                         break;
                     default:

@@ -3,7 +3,7 @@ namespace talteZa.TokenManager
     /// <summary>
     /// Hash function of a signature.
     /// </summary>
-    public enum F
+    public enum HashFunction
     {
         SHA1,
         SHA256,
