@@ -54,8 +54,8 @@ namespace A
         public static string ieqppesprjggBtxxfxdcfhpnmcnBxushsockusok() => gpn[26] ?? gpo(26, 0, 0);
         public static string u16() => gpn[27] ?? gpo(27, 0, 0);
         public static string Fwhbugtymckzwcwfagfcsrhp() => gpn[28] ?? gpo(28, 0, 0);
-        public static string QlclabbyNsiworliMhwgkseh() => faa.ffe.Ew();
-        public static string GelpQzlsxXgojkgiYogeMp9yzl() => faa.ffe.Ep();
-        public static string GeiegaabkinnIfhpptreoDm() => faa.ffe.eF();
+        public static string WindowsStoreName() => faa.ffe.Ew();
+        public static string MemoryStoreName() => faa.ffe.Ep();
+        public static string MacStoreName() => faa.ffe.eF();
     }
 }

@@ -924,7 +924,7 @@ namespace talteZa.Token
                 }
                 if (Platform.IsWindows)
                 {
-                    lstTokens.Add(new ProviderToken(OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), QlclabbyNsiworliMhwgkseh()));       // Windows Native
+                    lstTokens.Add(new ProviderToken(OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), WindowsStoreName()));       // Windows Native
                 }
                 tk.Tokens = lstTokens;
                 response.Data = tk;
@@ -961,10 +961,10 @@ namespace talteZa.Token
                         if (Platform.IsWindows)
                         {
                             CommonUtils.WriteLog(u16());
-                            response.Data.Tokens.Add(new ProviderToken(QlclabbyNsiworliMhwgkseh()));     // Windows Native
+                            response.Data.Tokens.Add(new ProviderToken(WindowsStoreName()));     // Windows Native
                         }
-                        response.Data.Tokens.Add(new ProviderToken(GelpQzlsxXgojkgiYogeMp9yzl()));
-                        response.Data.Tokens.Add(new ProviderToken(GeiegaabkinnIfhpptreoDm()));   // MAC Native
+                        response.Data.Tokens.Add(new ProviderToken(MemoryStoreName()));
+                        response.Data.Tokens.Add(new ProviderToken(MacStoreName()));   // MAC Native
                     }
                     response.Data.FingerPrint = fingerPrint;
                     response.Status = 1;
@@ -980,10 +980,10 @@ namespace talteZa.Token
                         if (Platform.IsWindows)
                         {
                             CommonUtils.WriteLog(u16());
-                            tokensListResponse.Data.Tokens.Add(new ProviderToken(QlclabbyNsiworliMhwgkseh()));     // Windows Native
+                            tokensListResponse.Data.Tokens.Add(new ProviderToken(WindowsStoreName()));     // Windows Native
                         }
-                        tokensListResponse.Data.Tokens.Add(new ProviderToken(GelpQzlsxXgojkgiYogeMp9yzl()));
-                        tokensListResponse.Data.Tokens.Add(new ProviderToken(GeiegaabkinnIfhpptreoDm()));   // MAC Native
+                        tokensListResponse.Data.Tokens.Add(new ProviderToken(MemoryStoreName()));
+                        tokensListResponse.Data.Tokens.Add(new ProviderToken(MacStoreName()));   // MAC Native
                     }
                     tokensListResponse.Data.FingerPrint = fingerPrint;
 
@@ -1149,14 +1149,14 @@ namespace talteZa.Token
                     return ListCertificates(OceflnjjsafsFjikBerofyFgglfsmLboirania());
                 }
                 CommonUtils.WriteLog(ieqppesprjggDmhaCdgqwtgFddkzcbrsCtddtaCcyWmkjkoths()+request.KeyStoreDisplayName);
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh() && Platform.IsWindows)
+                if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     tk.Certificates = ReadWindowsCertificates();
                     response.Data = tk;
                     response.Status = 1;
                     return response;
                 }
-                if (request.KeyStoreDisplayName == GeiegaabkinnIfhpptreoDm() && Platform.IsMacOsX)
+                if (request.KeyStoreDisplayName == MacStoreName() && Platform.IsMacOsX)
                 {
                     tk.Certificates = ReadMacCertificates();
                     response.Data = tk;
@@ -1221,12 +1221,12 @@ namespace talteZa.Token
                 CommonUtils.WriteLog(khbmCvraTbeLjskmgXq());
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
 
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh() && Platform.IsWindows)
+                if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     response = JsonConvert.DeserializeObject<ResponseDataPKCSSign>(Read_Json(lrbRnabiwrMh_CcbqZeqniLfarhbba(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
-                if (request.KeyStoreDisplayName == GeiegaabkinnIfhpptreoDm() && Platform.IsMacOsX)
+                if (request.KeyStoreDisplayName == MacStoreName() && Platform.IsMacOsX)
                 {
                     CommonUtils.WriteLog(ieqppesprjggCksqnlCgtgCwoksrcjmczryNheirpwwkjuDgkssizczu()+request.KeyStoreDisplayName);
                     response = SignMac(request);
@@ -1482,7 +1482,7 @@ namespace talteZa.Token
             try
             {
                 if (string.IsNullOrWhiteSpace(request.keyStoreDisplayName)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
-                if (request.keyStoreDisplayName == QlclabbyNsiworliMhwgkseh())
+                if (request.keyStoreDisplayName == WindowsStoreName())
                 {
                     string jResult = JsonConvert.SerializeObject(request);
                     string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
@@ -1707,17 +1707,17 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh())
+                if (request.KeyStoreDisplayName == WindowsStoreName())
                 {
                     if (!Platform.IsWindows) { throw new EMBException(TrbOsNkyBzDfdrfbffzrdiffVucqegzRszbbscggqlsotykCzk()); }
                     response = JsonConvert.DeserializeObject<ResponseDataPKCSGenrateCSR>(Read_Json(irhhbsG_BabbfcrGfdnjbsb_ebcqyIyplybrakgzs(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
-                if (request.KeyStoreDisplayName == GelpQzlsxXgojkgiYogeMp9yzl())
+                if (request.KeyStoreDisplayName == MemoryStoreName())
                 {
                     subject = request.DNDetails.Subject;
                     pkcsBulkCSRResult = PKCS12MemoryKeystore.GenrateCSR(subject, request.keyType);
-                    pkcsBulkCSRResult.KeyStoreName = GelpQzlsxXgojkgiYogeMp9yzl();
+                    pkcsBulkCSRResult.KeyStoreName = MemoryStoreName();
                     response.Data = pkcsBulkCSRResult;
                     response.Status = 1;
                     return response;
@@ -1779,13 +1779,13 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh() && Platform.IsWindows)
+                if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     response = JsonConvert.DeserializeObject<ResponseDataPKCSInstallCertificate>(Read_Json(lormdl_ConlmzeeaPnejdcaxeIaobpytFptld(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
                 
-                if (request.KeyStoreDisplayName == GelpQzlsxXgojkgiYogeMp9yzl())
+                if (request.KeyStoreDisplayName == MemoryStoreName())
                 {
                     if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase))
                     {
@@ -1872,7 +1872,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.keyStoreDisplayName == QlclabbyNsiworliMhwgkseh())
+                if (request.keyStoreDisplayName == WindowsStoreName())
                 {
                     throw new NotSupportedException();
                 }
@@ -2027,7 +2027,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh())
+                if (request.KeyStoreDisplayName == WindowsStoreName())
                 {
                     string jResult = JsonConvert.SerializeObject(request);
                     string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
@@ -2040,7 +2040,7 @@ namespace talteZa.Token
                     response = JsonConvert.DeserializeObject<ResponseDataSelfSignCertificate>(EncryptionHelper.Decrypt(SselfsignCero.ResponseData));
                     response.Data.FingerPrint = fingerPrint;
                 }
-                else if (request.KeyStoreDisplayName == GelpQzlsxXgojkgiYogeMp9yzl())
+                else if (request.KeyStoreDisplayName == MemoryStoreName())
                 {
                     SSCertResult = SelfSignCertificate.GenerateSelfSignedCertificateP12(request);
                     SSCertResult.FingerPrint = fingerPrint;
@@ -2108,7 +2108,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.KeyStoreDisplayName == QlclabbyNsiworliMhwgkseh() && Platform.IsWindows)
+                if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     response = JsonConvert.DeserializeObject<ResponseDataBulkEncryption>(Read_Json(cstyjhgLfaookkgeVjgstrwysefsotGurCbqvzko(), JsonConvert.SerializeObject(request)));
                     return response;
@@ -2208,7 +2208,7 @@ namespace talteZa.Token
                 {
                     throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
                 }
-                if (request.keyStoreDisplayName == QlclabbyNsiworliMhwgkseh() && Platform.IsWindows)
+                if (request.keyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     string jResult = JsonConvert.SerializeObject(request);
                     string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
