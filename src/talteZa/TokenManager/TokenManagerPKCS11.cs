@@ -757,9 +757,9 @@ namespace talteZa.TokenManager
                         foreach (var item in foundKeyHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
-                            attributes.Add((CKA)CKA.CKA_VALUE);
-                            attributes.Add((CKA)CKA.CKA_ID);
-                            attributes.Add((CKA)CKA.CKA_LABEL);
+                            attributes.Add(CKA.CKA_VALUE);
+                            attributes.Add(CKA.CKA_ID);
+                            attributes.Add(CKA.CKA_LABEL);
 
                             List<ObjectAttribute> objectAttributes = Session.GetAttributeValue(item, attributes);
                             string pkcs11CertificateIdHex = ConvertUtils.BytesToHexString(objectAttributes[1].GetValueAsByteArray());
@@ -863,9 +863,9 @@ namespace talteZa.TokenManager
                         foreach (var item in foundKeyHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
-                            attributes.Add((CKA)CKA.CKA_VALUE);
-                            attributes.Add((CKA)CKA.CKA_ID);
-                            attributes.Add((CKA)CKA.CKA_LABEL);
+                            attributes.Add(CKA.CKA_VALUE);
+                            attributes.Add(CKA.CKA_ID);
+                            attributes.Add(CKA.CKA_LABEL);
 
                             List<ObjectAttribute> objectAttributes = Session.GetAttributeValue(item, attributes);
                             string pkcs11CertificateIdHex = ConvertUtils.BytesToHexString(objectAttributes[1].GetValueAsByteArray());
@@ -881,7 +881,7 @@ namespace talteZa.TokenManager
                                 bool isRootCA = false;
                                 foreach (var extension in parsedCert.Extensions)
                                 {
-                                    if (extension.Oid.Value == "2.5.29.19") // Basic Constraints OID
+                                    if (extension.Oid.Value == X509Extensions.BasicConstraints.Id)
                                     {
                                         var basicConstraints = (System.Security.Cryptography.X509Certificates.X509BasicConstraintsExtension)extension;
                                         if (basicConstraints.CertificateAuthority)
@@ -1041,9 +1041,9 @@ namespace talteZa.TokenManager
                         foreach (var item in foundKeyHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
-                            attributes.Add((CKA)CKA.CKA_VALUE);
-                            attributes.Add((CKA)CKA.CKA_ID);
-                            attributes.Add((CKA)CKA.CKA_LABEL);
+                            attributes.Add(CKA.CKA_VALUE);
+                            attributes.Add(CKA.CKA_ID);
+                            attributes.Add(CKA.CKA_LABEL);
 
                             List<ObjectAttribute> objectAttributes = Session.GetAttributeValue(item, attributes);
                             string pkcs11CertificateIdHex = ConvertUtils.BytesToHexString(objectAttributes[1].GetValueAsByteArray());
@@ -1059,7 +1059,7 @@ namespace talteZa.TokenManager
                                 bool isRootCA = false;
                                 foreach (var extension in parsedCert.Extensions)
                                 {
-                                    if (extension.Oid.Value == "2.5.29.19") // Basic Constraints OID
+                                    if (extension.Oid.Value == X509Extensions.BasicConstraints.Id)
                                     {
                                         var basicConstraints = (System.Security.Cryptography.X509Certificates.X509BasicConstraintsExtension)extension;
                                         if (basicConstraints.CertificateAuthority)
@@ -1198,9 +1198,9 @@ namespace talteZa.TokenManager
                         foreach (var item in foundKeyHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
-                            attributes.Add((CKA)CKA.CKA_VALUE);
-                            attributes.Add((CKA)CKA.CKA_ID);
-                            attributes.Add((CKA)CKA.CKA_LABEL);
+                            attributes.Add(CKA.CKA_VALUE);
+                            attributes.Add(CKA.CKA_ID);
+                            attributes.Add(CKA.CKA_LABEL);
 
                             List<ObjectAttribute> objectAttributes = Session.GetAttributeValue(item, attributes);
 
@@ -1509,9 +1509,7 @@ namespace talteZa.TokenManager
                         Utility.CommonUtils.WriteLog("Pkcs.csr.created.logout");
 
 
-                        string csrFromHsm = Convert.ToBase64String(csr);
-
-                        return csrFromHsm;
+                        return Convert.ToBase64String(csr);
                     }
                 }
 
@@ -1589,40 +1587,40 @@ namespace talteZa.TokenManager
                             throw new NotSupportedException(ErrorMessagesEng.BitsNotAllowed);
                         }
 
-                        RsaKeyParameters rsaPublikKey = (RsaKeyParameters)publicKey;
+                        RsaKeyParameters rsaPublicKey = (RsaKeyParameters)publicKey;
 
                         // ==================> Find the private key handle matching the certificate ====================
 
-                        List<ObjectAttribute> searchPublicKeyTemplate = new List<ObjectAttribute>();
-                        searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PRIVATE_KEY));
-                        searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_KEY_TYPE, CKK.CKK_RSA));
-                        searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_MODULUS, rsaPublikKey.Modulus.ToByteArrayUnsigned()));
-                        searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_PUBLIC_EXPONENT, rsaPublikKey.Exponent.ToByteArrayUnsigned()));
+                        List<ObjectAttribute> searchPrivateKeyTemplate = new List<ObjectAttribute>();
+                        searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PRIVATE_KEY));
+                        searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_KEY_TYPE, CKK.CKK_RSA));
+                        searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_MODULUS, rsaPublicKey.Modulus.ToByteArrayUnsigned()));
+                        searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_PUBLIC_EXPONENT, rsaPublicKey.Exponent.ToByteArrayUnsigned()));
 
-                        List<ObjectHandle> foundPublicKeyHandles = Session.FindAllObjects(searchPublicKeyTemplate);
+                        List<ObjectHandle> foundPrivateKeyHandles = Session.FindAllObjects(searchPrivateKeyTemplate);
 
-                        if (foundPublicKeyHandles.Count == 0)
+                        if (foundPrivateKeyHandles.Count == 0)
                         {
-                            searchPublicKeyTemplate = new List<ObjectAttribute>();
-                            searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PRIVATE_KEY));
-                            searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_KEY_TYPE, CKK.CKK_RSA));
-                            searchPublicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_MODULUS, rsaPublikKey.Modulus.ToByteArrayUnsigned()));
+                            searchPrivateKeyTemplate = new List<ObjectAttribute>();
+                            searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_PRIVATE_KEY));
+                            searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_KEY_TYPE, CKK.CKK_RSA));
+                            searchPrivateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_MODULUS, rsaPublicKey.Modulus.ToByteArrayUnsigned()));
 
-                            foundPublicKeyHandles = Session.FindAllObjects(searchPublicKeyTemplate);
+                            foundPrivateKeyHandles = Session.FindAllObjects(searchPrivateKeyTemplate);
                         }
 
-                        if (foundPublicKeyHandles.Count != 1)
+                        if (foundPrivateKeyHandles.Count != 1)
                         {
                             throw new Exception(ErrorMessagesEng.AmbiguousResponse);
                         }
 
-                        ObjectHandle publicKeyHandle = foundPublicKeyHandles[0];
+                        ObjectHandle privateKeyHandle = foundPrivateKeyHandles[0];
 
-                        List<CKA> publicKeyAttributes = new List<CKA>();
-                        publicKeyAttributes.Add(CKA.CKA_LABEL);
-                        publicKeyAttributes.Add(CKA.CKA_ID);
+                        List<CKA> privateKeyAttributes = new List<CKA>();
+                        privateKeyAttributes.Add(CKA.CKA_LABEL);
+                        privateKeyAttributes.Add(CKA.CKA_ID);
 
-                        List<ObjectAttribute> pubkeyAttributes = Session.GetAttributeValue(publicKeyHandle, publicKeyAttributes);
+                        List<ObjectAttribute> privateKeyAttributeValues = Session.GetAttributeValue(privateKeyHandle, privateKeyAttributes);
 
 
                         // Create certificate for the key pair in pkcs11 token
@@ -1632,10 +1630,10 @@ namespace talteZa.TokenManager
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_TOKEN, true));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_PRIVATE, false));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_MODIFIABLE, true));
-                        certificateAttributes.Add(new ObjectAttribute(CKA.CKA_LABEL, pubkeyAttributes[0].GetValueAsString()));
+                        certificateAttributes.Add(new ObjectAttribute(CKA.CKA_LABEL, privateKeyAttributeValues[0].GetValueAsString()));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_SUBJECT, x509CertificateBouncyCastle.SubjectDN.GetDerEncoded()));
-                        certificateAttributes.Add(new ObjectAttribute(CKA.CKA_ID, pubkeyAttributes[1].GetValueAsByteArray()));
+                        certificateAttributes.Add(new ObjectAttribute(CKA.CKA_ID, privateKeyAttributeValues[1].GetValueAsByteArray()));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_ISSUER, x509CertificateBouncyCastle.IssuerDN.GetDerEncoded()));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_SERIAL_NUMBER, new DerInteger(x509CertificateBouncyCastle.SerialNumber).GetDerEncoded()));
                         certificateAttributes.Add(new ObjectAttribute(CKA.CKA_VALUE, x509CertificateBouncyCastle.GetEncoded()));
@@ -2186,7 +2184,7 @@ namespace talteZa.TokenManager
                         attributes.Add(CKA.CKA_ID);
                         List<ObjectAttribute> privateobjectAttributes = Session.GetAttributeValue(PrivateKeyHandle, attributes);
 
-                        var respo = ConvertUtils.BytesToHexString(privateobjectAttributes[0].GetValueAsByteArray());
+                        var keyIdHex = ConvertUtils.BytesToHexString(privateobjectAttributes[0].GetValueAsByteArray());
 
                         Org.BouncyCastle.Math.BigInteger modulus = new Org.BouncyCastle.Math.BigInteger(1, pubkeyAttributes[1].GetValueAsByteArray());
                         Org.BouncyCastle.Math.BigInteger exponent = new Org.BouncyCastle.Math.BigInteger(1, pubkeyAttributes[2].GetValueAsByteArray());
@@ -2212,7 +2210,7 @@ namespace talteZa.TokenManager
                         EnhancedSubject_NameKeys.Add(TokenSerialNumber);
                         EnhancedSubject_NameValues.Add(TokenSerial);
 
-                        var keyGenMechanism1 = new Mechanism(CKM.CKM_SHA256_RSA_PKCS);
+                        var signingMechanism = new Mechanism(CKM.CKM_SHA256_RSA_PKCS);
                         Org.BouncyCastle.Asn1.X509.X509Name sEnhancedname = new Org.BouncyCastle.Asn1.X509.X509Name(EnhancedSubject_NameKeys, EnhancedSubject_NameValues);
 
                         string sigAlgo = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.Sha256WithRsaEncryption.Id;
@@ -2225,7 +2223,7 @@ namespace talteZa.TokenManager
 
                         byte[] toBesigned = requestGen.GetDataToSign();
 
-                        byte[] signature = Session.Sign(keyGenMechanism1, PrivateKeyHandle, toBesigned);
+                        byte[] signature = Session.Sign(signingMechanism, PrivateKeyHandle, toBesigned);
 
                         requestGen.SignRequest(new DerBitString(signature));
 
@@ -2241,8 +2239,6 @@ namespace talteZa.TokenManager
                         initialCertificateBuilder.SetSerialNumber(bigInt);
                         initialCertificateBuilder.SetIssuerDN(certificateInfo.Subject);
                         initialCertificateBuilder.SetSubjectDN(certificateInfo.Subject);
-                        DateTime today = DateTime.UtcNow.Date;
-                        DateTime expiryDate = today.AddYears(2);
                         initialCertificateBuilder.SetNotAfter(DateTime.UtcNow.AddHours(validityInHours));
                         initialCertificateBuilder.SetNotBefore(DateTime.UtcNow);
                         var convertedPublicKey = Org.BouncyCastle.Security.PublicKeyFactory.CreateKey(publicKeyStructure.GetEncoded());
@@ -2273,10 +2269,8 @@ namespace talteZa.TokenManager
 
                         Utility.CommonUtils.WriteLog("SELFSIGNCERT.Pkcs.csr.created.LOGOUT");
 
-                        string csrFromHsm = Convert.ToBase64String(certificate.GetEncoded());
-
-                        selfSignCertResponse.Base64Certificate = csrFromHsm;
-                        selfSignCertResponse.KeyID = respo;
+                        selfSignCertResponse.Base64Certificate = Convert.ToBase64String(certificate.GetEncoded());
+                        selfSignCertResponse.KeyID = keyIdHex;
                         return selfSignCertResponse;
                     }
                 }
@@ -2477,7 +2471,7 @@ namespace talteZa.TokenManager
 
                                 using (FileStream fileStream = fileInfo.Open(FileMode.Open))
                                 {
-                                    byte[] mbt = new byte[wrappedKeyLength];
+                                    byte[] wrappedKeyHex = new byte[wrappedKeyLength];
                                     MemoryStream ms = new MemoryStream();
 
                                     fileStream.CopyTo(ms);
@@ -2486,15 +2480,13 @@ namespace talteZa.TokenManager
                                     using (BinaryReader br = new BinaryReader(ms))
                                     {
                                         br.BaseStream.Seek(fileStream.Length - wrappedKeyLength, SeekOrigin.Begin);
-                                        br.Read(mbt, 0, wrappedKeyLength);
+                                        br.Read(wrappedKeyHex, 0, wrappedKeyLength);
 
-                                        byte[] byt = Hex.Decode(mbt);
+                                        byte[] wrappedKey = Hex.Decode(wrappedKeyHex);
 
                                         using (Mechanism Mechanism = new Mechanism(CKM.CKM_RSA_PKCS))
                                         {
-                                            byte[] decrypted_Data = Session.Decrypt(Mechanism, PrivateKeyHandle, byt);
-
-                                            key = decrypted_Data;
+                                            key = Session.Decrypt(Mechanism, PrivateKeyHandle, wrappedKey);
                                         }
                                     }
                                 }
@@ -2789,11 +2781,11 @@ namespace talteZa.TokenManager
                             {
                                 using (FileStream inputStream = File.OpenRead(inputFile))
                                 {
-                                    string ecrypter_file_with_key = Path.Combine(
+                                    string encryptedFilePath = Path.Combine(
                                                request.OutputPath,
                                                Path.GetFileName(inputFile)) + ".embd"; // For f encurypted File + Key 
 
-                                    using (FileStream outputStream = File.Create(ecrypter_file_with_key))
+                                    using (FileStream outputStream = File.Create(encryptedFilePath))
                                     {
                                         using (AesManaged aesManaged = new AesManaged())
                                         {
@@ -2817,19 +2809,18 @@ namespace talteZa.TokenManager
                                                 cryptoStream.FlushFinalBlock();
 
                                                 Pkcs1Encoding cipher = new Pkcs1Encoding(new RsaEngine());
-                                                AsymmetricKeyParameter publicKey1 = cert.GetPublicKey();
-                                                cipher.Init(true, publicKey1);
+                                                cipher.Init(true, cert.GetPublicKey());
 
                                                 byte[] rsaInBytes = aesManaged.Key;
 
-                                                byte[] rsaProceessBlock = cipher.ProcessBlock(rsaInBytes, 0, rsaInBytes.Length);
+                                                byte[] wrappedKey = cipher.ProcessBlock(rsaInBytes, 0, rsaInBytes.Length);
 
-                                                Hex.Encode(rsaProceessBlock, outputStream);
+                                                Hex.Encode(wrappedKey, outputStream);
 
                                                 response.Add(new Models.BulkEncryptionItem()
                                                 {
                                                     InputFilePath = inputFile,
-                                                    OutputPath = ecrypter_file_with_key,
+                                                    OutputPath = encryptedFilePath,
                                                     Status = (int)BulkEncryptionStatus.OK
                                                 });
                                             }
@@ -2896,11 +2887,11 @@ namespace talteZa.TokenManager
             {
                 if (cipherRequest.RSACipherRequestType == talteZa.Enum.RSACipherRequestType.ENCRYPT)
                 {
-                    return this.RSADEncrypt(TokenSerial, TokenLabel, TokenPassword, keyId, Provider, cipherRequest);
+                    return this.RSAEncrypt(TokenSerial, TokenLabel, TokenPassword, keyId, Provider, cipherRequest);
                 }
                 else if (cipherRequest.RSACipherRequestType == talteZa.Enum.RSACipherRequestType.DECRYPT)
                 {
-                    return this.RSADefrypt(TokenSerial, TokenLabel, TokenPassword, keyId, Provider, cipherRequest);
+                    return this.RSADecrypt(TokenSerial, TokenLabel, TokenPassword, keyId, Provider, cipherRequest);
                 }
                 else
                 {
@@ -2918,7 +2909,7 @@ namespace talteZa.TokenManager
         }
 
         /// <summary>
-        /// RSADEncrypt
+        /// RSAEncrypt
         /// </summary>
         /// <param name="TokenSerial"></param>
         /// <param name="TokenLabel"></param>
@@ -2929,7 +2920,7 @@ namespace talteZa.TokenManager
         /// <returns></returns>
         /// <exception cref="EMBException"></exception>
         /// <exception cref="ObjectNotFoundException"></exception>
-        private Response.ResponseDataRSACipher RSADEncrypt(string TokenSerial, string TokenLabel, string TokenPassword, string keyId, string Provider, talteZa.Request.RSACipherRequest cipherRequest)
+        private Response.ResponseDataRSACipher RSAEncrypt(string TokenSerial, string TokenLabel, string TokenPassword, string keyId, string Provider, talteZa.Request.RSACipherRequest cipherRequest)
         {
             byte[] response = null;
             talteZa.Response.ResponseDataRSACipher jsonObject = null;
@@ -3058,8 +3049,7 @@ namespace talteZa.TokenManager
 
                         System.Security.Cryptography.X509Certificates.X509Certificate2 x_509 = new System.Security.Cryptography.X509Certificates.X509Certificate2(certValueBytes);
                         Pkcs1Encoding cipher = new Pkcs1Encoding(new RsaEngine());
-                        AsymmetricKeyParameter publicKey1 = cert.GetPublicKey();
-                        cipher.Init(true, publicKey1);
+                        cipher.Init(true, cert.GetPublicKey());
 
                         Utility.CommonUtils.WriteLog("API_DONE");
                         // Remove buffer of 384 bytes for encryption and 6 bytes to match size
@@ -3145,7 +3135,7 @@ namespace talteZa.TokenManager
         }
 
         /// <summary>
-        /// RSADefrypt
+        /// RSADecrypt
         /// </summary>
         /// <param name="TokenSerial"></param>
         /// <param name="TokenLabel"></param>
@@ -3156,7 +3146,7 @@ namespace talteZa.TokenManager
         /// <returns></returns>
         /// <exception cref="EMBException"></exception>
         /// <exception cref="ObjectNotFoundException"></exception>
-        private Response.ResponseDataRSACipher RSADefrypt(string TokenSerial, string TokenLabel, string TokenPassword, string keyId, string Provider, talteZa.Request.RSACipherRequest cipherRequest)
+        private Response.ResponseDataRSACipher RSADecrypt(string TokenSerial, string TokenLabel, string TokenPassword, string keyId, string Provider, talteZa.Request.RSACipherRequest cipherRequest)
         {
             byte[] response = null;
             talteZa.Response.ResponseDataRSACipher jsonObject = null;
@@ -3243,17 +3233,17 @@ namespace talteZa.TokenManager
 
                         // ==================>  find public key for current private key <=====================
 
-                        List<ObjectAttribute> privateKeyTemplate = new List<ObjectAttribute>();
+                        List<ObjectAttribute> publicKeyTemplate = new List<ObjectAttribute>();
 
-                        privateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_CERTIFICATE));
-                        privateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509)); // initial object to find
+                        publicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_CERTIFICATE));
+                        publicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509)); // initial object to find
 
                         if (keyId != null)
                         {
-                            privateKeyTemplate.Add(new ObjectAttribute(CKA.CKA_ID, ConvertUtils.HexStringToBytes(keyId))); // Key ID at token
+                            publicKeyTemplate.Add(new ObjectAttribute(CKA.CKA_ID, ConvertUtils.HexStringToBytes(keyId))); // Key ID at token
                         }
 
-                        List<ObjectHandle> foundPublicKeyHandles = Session.FindAllObjects(privateKeyTemplate);
+                        List<ObjectHandle> foundPublicKeyHandles = Session.FindAllObjects(publicKeyTemplate);
 
                         if (foundPublicKeyHandles.Count < 1)
                         {
@@ -3327,7 +3317,7 @@ namespace talteZa.TokenManager
             }
             finally
             {
-                Utility.CommonUtils.WriteLog("RSADefrypt: Cleaning up resources");
+                Utility.CommonUtils.WriteLog("RSADecrypt: Cleaning up resources");
 
                 try
                 {
@@ -3351,7 +3341,7 @@ namespace talteZa.TokenManager
                 // Add extra wait time to ensure HSM releases all resources
                 Thread.Sleep(1000);
 
-                Utility.CommonUtils.WriteLog("RSADefrypt: Resource cleanup completed");
+                Utility.CommonUtils.WriteLog("RSADecrypt: Resource cleanup completed");
             }
         }
 
@@ -3543,7 +3533,7 @@ namespace talteZa.TokenManager
                 return null;
             }
 
-            string oid = OID.RSADSI;
+            string oid = OID.SignatureTimeStampToken;
 
             Asn1InputStream hashDataStream = new Asn1InputStream(new MemoryStream(ByteArrayData));
             Asn1EncodableVector signedHashArray = new Asn1EncodableVector();
@@ -3566,8 +3556,8 @@ namespace talteZa.TokenManager
         {
             try
             {
-                DerObjectIdentifier OBJ_I2ECPubKeyAlgorithm = new DerObjectIdentifier(oid);
-                AlgorithmIdentifier algId = new AlgorithmIdentifier(OBJ_I2ECPubKeyAlgorithm, DerNull.Instance);
+                DerObjectIdentifier digestAlgorithmOid = new DerObjectIdentifier(oid);
+                AlgorithmIdentifier algId = new AlgorithmIdentifier(digestAlgorithmOid, DerNull.Instance);
                 DigestInfo di = new DigestInfo(algId, hash);
                 return di.GetDerEncoded();
             }
