@@ -19,7 +19,7 @@ namespace talteZa
         /// <summary>
         /// Catches the Ctrl + C key-press, then logs and prints a message.
         /// </summary>
-        private static void MyHandler(object sender, ConsoleCancelEventArgs args)
+        private static void OnCancelKeyPress(object sender, ConsoleCancelEventArgs args)
         {
             Logger.A(StringTable.Z());
             Console.WriteLine(StringTable.z());
@@ -33,11 +33,11 @@ namespace talteZa
                 Logger.A(String.Format(StringTable.aA(), openedPortNumber));
 
                 #endregion
-                Console.CancelKeyPress += new ConsoleCancelEventHandler(MyHandler);
+                Console.CancelKeyPress += new ConsoleCancelEventHandler(OnCancelKeyPress);
 
-                X509Certificate2 sSLCertificate = new X509Certificate2(Convert.FromBase64String(Credentials.Cert), Credentials.Pass, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                X509Certificate2 sslCertificate = new X509Certificate2(Convert.FromBase64String(Credentials.Cert), Credentials.Pass, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
 
-                BuildWebHost(args, openedPortNumber, sSLCertificate).Run();
+                BuildWebHost(args, openedPortNumber, sslCertificate).Run();
 
             }
             catch (Exception e)
@@ -48,7 +48,7 @@ namespace talteZa
             }
         }
 
-        public static IWebHost BuildWebHost(string[] args, int portNumber, X509Certificate2 sSLCertificate)
+        public static IWebHost BuildWebHost(string[] args, int portNumber, X509Certificate2 sslCertificate)
             => WebHost.CreateDefaultBuilder(args)
                 .UseKestrel(options =>
                 {
@@ -58,7 +58,7 @@ namespace talteZa
                         {
                             var httpsConnectionAdapterOptions = new HttpsConnectionAdapterOptions
                             {
-                                ServerCertificate = sSLCertificate,
+                                ServerCertificate = sslCertificate,
                                 SslProtocols = SslProtocols.Tls
                                 | SslProtocols.Tls11
                                 | SslProtocols.Tls12,

@@ -63,8 +63,8 @@ namespace talteZa
             ILoggerFactory loggerFactory)
         {
             loggerFactory.AddFile(StringTable.aL());
-            var oldLoggingScheme = new RewriteOptions().AddRedirectToHttps();
-            app.UseRewriter(oldLoggingScheme);
+            var rewriteOptions = new RewriteOptions().AddRedirectToHttps();
+            app.UseRewriter(rewriteOptions);
 
             app.UseCors(StringTable.al());
 

@@ -68,11 +68,11 @@ namespace talteZa.BulkSign
                 {
                     session.Login(Net.Pkcs11Interop.Common.CKU.CKU_USER, TokenPassword);
                 }
-                catch (Net.Pkcs11Interop.Common.Pkcs11Exception log)
+                catch (Net.Pkcs11Interop.Common.Pkcs11Exception ex)
                 {
                     // The library reports login failures through the exception message, so the
                     // outcome is read from its upper-cased text.
-                    if (log.Message.ToUpper().Contains(talteZa.Constants.EMBConstant.PinIncorrect))
+                    if (ex.Message.ToUpper().Contains(talteZa.Constants.EMBConstant.PinIncorrect))
                     {
                         //If Pin incorrect, read the token info again to get the updated attributes
                         tokenInfo = slot.GetTokenInfo();
@@ -90,14 +90,14 @@ namespace talteZa.BulkSign
                         }
 
                     }
-                    else if (log.Message.ToUpper().Contains(talteZa.Constants.EMBConstant.PinLocked))
+                    else if (ex.Message.ToUpper().Contains(talteZa.Constants.EMBConstant.PinLocked))
                     {
                         throw new Exceptions.EMBException(EMBErrorMsg.TokenUserPINLocked);
                     }
                     else
                     {
-                        // Rethrowing with "throw log" resets the stack trace to this line.
-                        throw log;
+                        // Rethrowing with "throw ex" resets the stack trace to this line.
+                        throw ex;
                     }
 
                 }
@@ -283,8 +283,7 @@ namespace talteZa.BulkSign
             // PKCS1 mode returns only the raw RSA signature, and no CMS structure is built.
             if (IsPKCS1)
             {
-                string resultv1 = Convert.ToBase64String(signedData);
-                pkcsSign.SignedData = resultv1;
+                pkcsSign.SignedData = Convert.ToBase64String(signedData);
                 return pkcsSign;
             }
 
@@ -393,15 +392,15 @@ namespace talteZa.BulkSign
                 Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier sigAlg = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256, Org.BouncyCastle.Asn1.DerNull.Instance);
                 Org.BouncyCastle.Crypto.ISigner signer = new TokenManager.Pkcs11RsaSigner(sigAlg, session, PrivateKeyHandle);
                 Org.BouncyCastle.Crypto.ISignatureFactory signatureFact = new TokenManager.SignatureFactorySha256WithRsaEncryption(signer);
-                Org.BouncyCastle.Crypto.IStreamCalculator stream;
+                Org.BouncyCastle.Crypto.IStreamCalculator calculator;
                 //Generate message bytes, sign over them, and return x509-format bytes of signature + message
-                stream = signatureFact.CreateCalculator();
+                calculator = signatureFact.CreateCalculator();
                 byte[] derEncodedBytes = _TbsCertificate.GetDerEncoded();
-                stream.Stream.Write(derEncodedBytes, 0, derEncodedBytes.Length);
+                calculator.Stream.Write(derEncodedBytes, 0, derEncodedBytes.Length);
                 // The stream has to be closed before GetResult, because the signature is only
                 // produced when it closes.
-                Utility.CommonUtils.DisposeStream(stream.Stream);
-                byte[] rawSig = ((Org.BouncyCastle.Crypto.IBlockResult)stream.GetResult()).Collect();
+                Utility.CommonUtils.DisposeStream(calculator.Stream);
+                byte[] rawSig = ((Org.BouncyCastle.Crypto.IBlockResult)calculator.GetResult()).Collect();
 
                 Org.BouncyCastle.X509.X509Certificate signedCertficate =
                         new Org.BouncyCastle.X509.X509Certificate(
@@ -474,8 +473,8 @@ namespace talteZa.BulkSign
             {
                 Org.BouncyCastle.Asn1.DerObjectIdentifier digestOid = new Org.BouncyCastle.Asn1.DerObjectIdentifier(signingAlgorithmOID);
                 Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier digestAlgoObj = new Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier(digestOid, Org.BouncyCastle.Asn1.DerNull.Instance);
-                Org.BouncyCastle.Asn1.X509.DigestInfo diestInfoObj = new Org.BouncyCastle.Asn1.X509.DigestInfo(digestAlgoObj, inputHashValue);
-                return diestInfoObj.GetDerEncoded();
+                Org.BouncyCastle.Asn1.X509.DigestInfo digestInfoObj = new Org.BouncyCastle.Asn1.X509.DigestInfo(digestAlgoObj, inputHashValue);
+                return digestInfoObj.GetDerEncoded();
             }
             catch (Exception)
             {
@@ -518,9 +517,9 @@ namespace talteZa.BulkSign
 
                 throw new Exceptions.EMBException(EMBErrorMsg.InvalidToken, null);
             }
-            catch (Exception log)
+            catch (Exception ex)
             {
-                throw log;
+                throw ex;
             }
 
         }

@@ -1729,19 +1729,19 @@ namespace talteZa.Token
                 if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
                 subject = request.DNDetails.Subject;
                 if (string.IsNullOrWhiteSpace(subject)) { throw new EMBException(bakbhrhsaXcvghprChvxhjjjeLflaonortShdmxwgz()); }
-                string mwlibeval = OceflnjjsafsFjikBerofyFgglfsmLboirania();
-                mwlibeval = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (mwlibeval == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
+                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
-                if (!System.IO.File.Exists(mwlibeval))
+                if (!System.IO.File.Exists(eValutPath))
                 {
                     throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
                 }
                 ulong rsaSize = 2048;
                 if (request.keyType == KeyType.RSA_4096) { rsaSize = 4096; }
-                TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(mwlibeval);
+                TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(eValutPath);
                 pkcsBulkCSRResult.KeyStoreProvider = token.KeyStoreProvider;
                 pkcsBulkCSRResult.KeyStoreID = token.KeyStoreID;
                 pkcsBulkCSRResult.KeyStoreName = token.KeyStoreName;
@@ -2031,13 +2031,13 @@ namespace talteZa.Token
                 {
                     string jResult = JsonConvert.SerializeObject(request);
                     string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
-                    EncryptedResponse SselfsignCero = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
+                    EncryptedResponse selfSignResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
                         nnGrpurvaHwbtndgRfodvjqrbGdkeCuss(),
                         JsonConvert.SerializeObject(new EncryptedRequest
                         {
                             encryptedRequest = encryptedRequest
                         })));
-                    response = JsonConvert.DeserializeObject<ResponseDataSelfSignCertificate>(EncryptionHelper.Decrypt(SselfsignCero.ResponseData));
+                    response = JsonConvert.DeserializeObject<ResponseDataSelfSignCertificate>(EncryptionHelper.Decrypt(selfSignResult.ResponseData));
                     response.Data.FingerPrint = fingerPrint;
                 }
                 else if (request.KeyStoreDisplayName == MemoryStoreName())
@@ -2212,13 +2212,13 @@ namespace talteZa.Token
                 {
                     string jResult = JsonConvert.SerializeObject(request);
                     string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
-                    EncryptedResponse RSACipheridNsdk = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
+                    EncryptedResponse cipherResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
                         iicixRbwrNwkvsCudvwodlnwsttddryk(),
                         JsonConvert.SerializeObject(new EncryptedRequest
                         {
                             encryptedRequest = encryptedRequest
                         })));
-                    response = JsonConvert.DeserializeObject<ResponseDataRSACipher>(EncryptionHelper.Decrypt(RSACipheridNsdk.ResponseData));
+                    response = JsonConvert.DeserializeObject<ResponseDataRSACipher>(EncryptionHelper.Decrypt(cipherResult.ResponseData));
                     return response;
                 }
                 if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase))
@@ -2280,13 +2280,13 @@ namespace talteZa.Token
          };
 
         #region Service request
-        private string Read_Json(string urlIs, string cpuCode)
+        private string Read_Json(string path, string json)
         {
             try
             {
                 UTF8Encoding encoding = new UTF8Encoding();
-                byte[] data = encoding.GetBytes(cpuCode);
-                HttpWebRequest request = WebRequest.Create(url + urlIs) as HttpWebRequest;
+                byte[] data = encoding.GetBytes(json);
+                HttpWebRequest request = WebRequest.Create(url + path) as HttpWebRequest;
                 request.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None || request.RequestUri.IsLoopback;
                 request.Method = oDvFFiubsitbGfgcsgxgMbbvsFpsl();
                 request.ContentType = bgeffjrrgemeqdoputeolss();
@@ -2313,7 +2313,7 @@ namespace talteZa.Token
                     {
                         Thread.Sleep(1000);
                         postAttempt++;
-                        return Read_Json(urlIs, cpuCode);
+                        return Read_Json(path, json);
                     }
                     else
                     {
@@ -2321,7 +2321,7 @@ namespace talteZa.Token
                         {
                             postAttempt++;
                             Thread.Sleep(1000);
-                            return Read_Json(urlIs, cpuCode);
+                            return Read_Json(path, json);
                         }
                         else
                         {

@@ -69,30 +69,30 @@ namespace talteZa.Token
         {
             try
             {
-                string readable = faa.ffe.agZ();
-                long readable2 = (i);
+                string unit = faa.ffe.agZ();
+                long size = i;
                 if (i >= 0x40000000)
                 {
-                    readable2 = (i >> 30);
-                    readable = faa.ffe.agz();
+                    size = i >> 30;
+                    unit = faa.ffe.agz();
                 }
                 else
                 {
                     if (i >= 0x100000)
                     {
-                        readable2 = (i >> 20);
-                        readable = faa.ffe.aHA();
+                        size = i >> 20;
+                        unit = faa.ffe.aHA();
                     }
                     else
                     {
                         if (i >= 0x400)
                         {
-                            readable2 = (i >> 10);
-                            readable = faa.ffe.aHa();
+                            size = i >> 10;
+                            unit = faa.ffe.aHa();
                         }
                     }
                 }
-                return readable2.ToString() + faa.ffe.bc() + readable;
+                return size.ToString() + faa.ffe.bc() + unit;
             }
             catch (Exception) { return i.ToString(); }
         }

@@ -162,7 +162,7 @@ namespace talteZa.TokenManager
                             throw new ObjectNotFoundException(ErrorMessagesEng.KeyNotFound + PrivateKeyId + ErrorMessagesEng.KeyNotFoundSuffix);
                         }
 
-                        List<ObjectAttribute> Certificatesize = new List<ObjectAttribute>
+                        List<ObjectAttribute> certificateSearchAttributes = new List<ObjectAttribute>
                         {
                            new ObjectAttribute(CKA.CKA_CLASS, CKO.CKO_CERTIFICATE),
                             new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509)
@@ -171,9 +171,9 @@ namespace talteZa.TokenManager
                         // both belong to the same pair.
                         if (!string.IsNullOrEmpty(PrivateKeyId))
                         {
-                            Certificatesize.Add(new ObjectAttribute(CKA.CKA_ID, ConvertUtils.HexStringToBytes(PrivateKeyId)));
+                            certificateSearchAttributes.Add(new ObjectAttribute(CKA.CKA_ID, ConvertUtils.HexStringToBytes(PrivateKeyId)));
                         }
-                        List<ObjectHandle> Certificates = session.FindAllObjects(Certificatesize);
+                        List<ObjectHandle> Certificates = session.FindAllObjects(certificateSearchAttributes);
                         // Exactly one certificate must match; with no ID this fails on any token
                         // holding more than one X.509 certificate.
                         if (Certificates.Count < 1)
@@ -188,8 +188,8 @@ namespace talteZa.TokenManager
                         // The order here sets the result indexes: 0 is the DER certificate value,
                         // 1 is its label.
                         List<CKA> attributes = new List<CKA>();
-                        attributes.Add((CKA.CKA_VALUE));
-                        attributes.Add((CKA.CKA_LABEL));
+                        attributes.Add(CKA.CKA_VALUE);
+                        attributes.Add(CKA.CKA_LABEL);
 
                         var CertificateAttributes = session.GetAttributeValue(Certificates[0], attributes);
                         byte[] bytes = CertificateAttributes[0].GetValueAsByteArray();
