@@ -752,9 +752,9 @@ namespace talteZa.TokenManager
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_TOKEN, true));
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509));
 
-                        List<ObjectHandle> foundKeyHandles = Session.FindAllObjects(searchTemplate);
+                        List<ObjectHandle> foundCertificateHandles = Session.FindAllObjects(searchTemplate);
 
-                        foreach (var item in foundKeyHandles)
+                        foreach (var item in foundCertificateHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
                             attributes.Add(CKA.CKA_VALUE);
@@ -853,14 +853,14 @@ namespace talteZa.TokenManager
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_TOKEN, true));
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509));
 
-                        List<ObjectHandle> foundKeyHandles = Session.FindAllObjects(searchTemplate);
+                        List<ObjectHandle> foundCertificateHandles = Session.FindAllObjects(searchTemplate);
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundKeyHandles.Count} total certificates");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundCertificateHandles.Count} total certificates");
 
                         int certificateCount = 0;
                         int filteredCount = 0;
 
-                        foreach (var item in foundKeyHandles)
+                        foreach (var item in foundCertificateHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
                             attributes.Add(CKA.CKA_VALUE);
@@ -961,7 +961,7 @@ namespace talteZa.TokenManager
                             }
                         }
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Filtered {filteredCount} foreign Root CA certificates from {foundKeyHandles.Count} total certificates. Returning {certificateCount} signing certificates.");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Filtered {filteredCount} foreign Root CA certificates from {foundCertificateHandles.Count} total certificates. Returning {certificateCount} signing certificates.");
                     }
                 }
 
@@ -1031,14 +1031,14 @@ namespace talteZa.TokenManager
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_TOKEN, true));
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509));
 
-                        List<ObjectHandle> foundKeyHandles = Session.FindAllObjects(searchTemplate);
+                        List<ObjectHandle> foundCertificateHandles = Session.FindAllObjects(searchTemplate);
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundKeyHandles.Count} total certificates");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundCertificateHandles.Count} total certificates");
 
                         int certificateCount = 0;
                         int filteredCount = 0;
 
-                        foreach (var item in foundKeyHandles)
+                        foreach (var item in foundCertificateHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
                             attributes.Add(CKA.CKA_VALUE);
@@ -1122,7 +1122,7 @@ namespace talteZa.TokenManager
                             }
                         }
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Filtered {filteredCount} foreign Root CA certificates from {foundKeyHandles.Count} total certificates. Returning {certificateCount} signing certificates.");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Filtered {filteredCount} foreign Root CA certificates from {foundCertificateHandles.Count} total certificates. Returning {certificateCount} signing certificates.");
                     }
                 }
 
@@ -1188,14 +1188,14 @@ namespace talteZa.TokenManager
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_TOKEN, true));
                         searchTemplate.Add(new ObjectAttribute(CKA.CKA_CERTIFICATE_TYPE, CKC.CKC_X_509));
 
-                        List<ObjectHandle> foundKeyHandles = Session.FindAllObjects(searchTemplate);
+                        List<ObjectHandle> foundCertificateHandles = Session.FindAllObjects(searchTemplate);
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundKeyHandles.Count} total certificates");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Found {foundCertificateHandles.Count} total certificates");
 
                         int certificateCount = 0;
                         int errorCount = 0;
 
-                        foreach (var item in foundKeyHandles)
+                        foreach (var item in foundCertificateHandles)
                         {
                             List<CKA> attributes = new List<CKA>();
                             attributes.Add(CKA.CKA_VALUE);
@@ -1287,7 +1287,7 @@ namespace talteZa.TokenManager
                             }
                         }
 
-                        Utility.CommonUtils.WriteLog($"ReadCertificates: Processing complete - Found: {foundKeyHandles.Count}, Valid: {certificateCount}, Skipped: {errorCount}");
+                        Utility.CommonUtils.WriteLog($"ReadCertificates: Processing complete - Found: {foundCertificateHandles.Count}, Valid: {certificateCount}, Skipped: {errorCount}");
                     }
                 }
 
