@@ -66,20 +66,20 @@ namespace talteZa.Model
         /// </summary>
         public static ProviderToken GetProviderToken(string DisplayName)
         {
-            var m = DisplayName.Trim().Split(new char[] { '-' }, 2, StringSplitOptions.RemoveEmptyEntries);
-            if (m.Length != 2)
+            var nameAndRest = DisplayName.Trim().Split(new char[] { '-' }, 2, StringSplitOptions.RemoveEmptyEntries);
+            if (nameAndRest.Length != 2)
             {
                 throw new EMBException(faa.ffe.eg(), null);
             }
-            string ProviderName = m[0].Trim();
-            var tmp = m[1].Split(new char[] { '(' }, 2, StringSplitOptions.RemoveEmptyEntries);
-            if (tmp.Length != 2)
+            string ProviderName = nameAndRest[0].Trim();
+            var idAndLabel = nameAndRest[1].Split(new char[] { '(' }, 2, StringSplitOptions.RemoveEmptyEntries);
+            if (idAndLabel.Length != 2)
             {
                 throw new EMBException(faa.ffe.eg(), null);
             }
-            string ID = tmp[0].Trim();
+            string ID = idAndLabel[0].Trim();
             // Assumes the label ends with one closing character.
-            string Name = tmp[1].Trim().Substring(0, tmp[1].Trim().Length - 1);
+            string Name = idAndLabel[1].Trim().Substring(0, idAndLabel[1].Trim().Length - 1);
             // Manufacturer and model are not carried in the display name and come back empty.
             return new ProviderToken(faa.ffe.b(), faa.ffe.b(), ID, Name, GetProviderName(ProviderName));
         }

@@ -32,14 +32,12 @@ namespace talteZa.P12Manager
                 ContractResolver = new CamelCasePropertyNamesContractResolver()
             };
 
-            Assembly currentAssembly = Assembly.GetEntryAssembly();
-            object[] customAttributes = currentAssembly.GetCustomAttributes(typeof(GuidAttribute), true);
-            string Path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "talteZa", "tools", "UserP12s");
-            if (!Directory.Exists(Path))
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "talteZa", "tools", "UserP12s");
+            if (!Directory.Exists(folder))
             {
-                Directory.CreateDirectory(Path);
+                Directory.CreateDirectory(folder);
             }
-            this._FilePath = System.IO.Path.Combine(Path, "P12DiskCache");
+            this._FilePath = Path.Combine(folder, "P12DiskCache");
             if (File.Exists(_FilePath))
             {
                 try
@@ -100,7 +98,7 @@ namespace talteZa.P12Manager
             // Recreated here in case the folder was removed after construction.
             if (!Directory.Exists(directory))
             {
-                DirectoryInfo di = Directory.CreateDirectory(directory);
+                Directory.CreateDirectory(directory);
             }
             File.WriteAllText(_FilePath, _Protector.Protect(JsonConvert.SerializeObject(_MemoryList, _JsonSerializerSettings)), System.Text.Encoding.UTF8);
         }

@@ -20,7 +20,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
-using Ep = faa.ffe;
 
 namespace talteZa.P12Manager
 {
@@ -55,15 +54,15 @@ namespace talteZa.P12Manager
                 // signed with SHA-256 with RSA.
                 if (keyType.Equals(KeyType.ECC_SECP256R1) || keyType.Equals(KeyType.ECC_PRIME192V1) || keyType.Equals(KeyType.ECC_PRIME256V1) || keyType.Equals(KeyType.ECC_PRIME239V1))
                 {
-                    cReq = new Pkcs10CertificationRequest(Ep.EO(), name, kpair.Public, new DerSet(), kpair.Private);
+                    cReq = new Pkcs10CertificationRequest(faa.ffe.EO(), name, kpair.Public, new DerSet(), kpair.Private);
                 }
                 else if (keyType.Equals(KeyType.ECC_SECP384R1))
                 {
-                    cReq = new Pkcs10CertificationRequest(Ep.Eo(), name, kpair.Public, new DerSet(), kpair.Private);
+                    cReq = new Pkcs10CertificationRequest(faa.ffe.Eo(), name, kpair.Public, new DerSet(), kpair.Private);
                 }
                 else if (keyType.Equals(KeyType.ECC_SECP521R1))
                 {
-                    cReq = new Pkcs10CertificationRequest(Ep.EP(), name, kpair.Public, new DerSet(), kpair.Private);
+                    cReq = new Pkcs10CertificationRequest(faa.ffe.EP(), name, kpair.Public, new DerSet(), kpair.Private);
                 }
                 else
                 {
@@ -85,8 +84,8 @@ namespace talteZa.P12Manager
                 KeyPairMemory keyPairMemory = new KeyPairMemory(serializedPublic, serializedPrivate, csr);
                 keyPairsInMemory.Add(keyPairMemory);
                 pKCSGenrateCSR.cSR = keyPairMemory.cSR;
-                pKCSGenrateCSR.KeyStoreProvider = Ep.Ep();
-                pKCSGenrateCSR.KeyStoreName = Ep.Ep();
+                pKCSGenrateCSR.KeyStoreProvider = faa.ffe.Ep();
+                pKCSGenrateCSR.KeyStoreName = faa.ffe.Ep();
                 return pKCSGenrateCSR;
             }
             catch (Exception ex)
@@ -106,7 +105,7 @@ namespace talteZa.P12Manager
                 // parsing.
                 if (keyPairsInMemory.GetMemoryList().Count == 0)
                 {
-                    throw new EMBException(Ep.Dl(), null);
+                    throw new EMBException(faa.ffe.Dl(), null);
                 }
 
                 // The certificate's public key is encoded exactly as in GenrateCSR, so equal keys
@@ -126,18 +125,15 @@ namespace talteZa.P12Manager
                 {
                     // Only the exception whose message matches this text is turned into the no-key
                     // error; any other failure is rethrown unchanged.
-                    if (ex.Message == Ep.EQ())
+                    if (ex.Message == faa.ffe.EQ())
                     {
-                        throw new EMBException(Ep.Dl(), null);
+                        throw new EMBException(faa.ffe.Dl(), null);
                     }
                     throw;
                 }
 
                 AsymmetricKeyParameter keyParameter = PrivateKeyFactory.CreateKey(Convert.FromBase64String(keyPairMemory.PrivateKey));
                 X509CertificateEntry x509CertificateEntry = new X509CertificateEntry(certificate);
-                var keyAlijas = certificate.SubjectDN.ToString();
-                PrivateKeyInfo privateKeyInfo = PrivateKeyInfoFactory.CreatePrivateKeyInfo(keyParameter);
-                var encodedPrivateKeyBytes = privateKeyInfo.ToAsn1Object().GetEncoded();
 
                 Pkcs12StoreBuilder pkcs12StoreBuilder = new Pkcs12StoreBuilder();
                 pkcs12StoreBuilder.SetUseDerEncoding(true);
@@ -148,20 +144,20 @@ namespace talteZa.P12Manager
                 var pfxAlias = Guid.NewGuid().ToString("N");
                 pkcs12Store.SetKeyEntry(pfxAlias, new AsymmetricKeyEntry(keyParameter), new[] { x509CertificateEntry });
 
-                byte[] ToReturn = null;
+                byte[] pfxBytes = null;
 
                 using (MemoryStream memoryStream = new MemoryStream())
                 {
                     pkcs12Store.Save(memoryStream, password.ToCharArray(), new SecureRandom());
-                    ToReturn = memoryStream.ToArray();
+                    pfxBytes = memoryStream.ToArray();
                 }
-                if (ToReturn == null)
+                if (pfxBytes == null)
                 {
-                    throw new Exception(Ep.ER());
+                    throw new Exception(faa.ffe.ER());
                 }
                 // The output is converted to definite-length encoding, since Windows and other
                 // readers may not accept indefinite-length BER.
-                return Convert.ToBase64String(Pkcs12Utilities.ConvertToDefiniteLength(ToReturn));
+                return Convert.ToBase64String(Pkcs12Utilities.ConvertToDefiniteLength(pfxBytes));
             }
             catch (Exception)
             {
@@ -180,7 +176,7 @@ namespace talteZa.P12Manager
                 keyPairsInMemory = new DiskBasedList<KeyPairMemory>();
                 if (keyPairsInMemory.GetMemoryList().Count == 0)
                 {
-                    throw new EMBException(Ep.Dl(), null);
+                    throw new EMBException(faa.ffe.Dl(), null);
                 }
 
                 var certPublicKeyInfo = SubjectPublicKeyInfoFactory.CreateSubjectPublicKeyInfo(userCert.GetPublicKey());
@@ -196,12 +192,12 @@ namespace talteZa.P12Manager
                 {
                     // Any lookup failure, including duplicate keys, is reported as the no-key
                     // error.
-                    throw new EMBException(Ep.Dl(), null);
+                    throw new EMBException(faa.ffe.Dl(), null);
                 }
 
                 AsymmetricKeyParameter keyParameter = PrivateKeyFactory.CreateKey(Convert.FromBase64String(keyPairMemory.PrivateKey));
                 var certSubjectName = userCert.SubjectDN.ToString();
-                var keyAlijas = Ep.b();
+                var keyAlias = faa.ffe.b();
 
                 //To Extract common name
                 var subjectDN = certSubjectName.Split(',');
@@ -209,15 +205,13 @@ namespace talteZa.P12Manager
                 // off. A comma escaped inside a value would split that value.
                 foreach (var subDn in subjectDN)
                 {
-                    if (subDn.Contains(Ep.Er()))
+                    if (subDn.Contains(faa.ffe.Er()))
                     {
-                        var name = subDn.Trim().Replace(Ep.Er(), Ep.b());
-                        keyAlijas = name;
+                        var name = subDn.Trim().Replace(faa.ffe.Er(), faa.ffe.b());
+                        keyAlias = name;
                         break;
                     }
                 }
-                PrivateKeyInfo privateKeyInfo = PrivateKeyInfoFactory.CreatePrivateKeyInfo(keyParameter);
-                var encodedPrivateKeyBytes = privateKeyInfo.ToAsn1Object().GetEncoded();
 
                 Pkcs12StoreBuilder pkcs12StoreBuilder = new Pkcs12StoreBuilder();
                 pkcs12StoreBuilder.SetUseDerEncoding(true);
@@ -234,20 +228,20 @@ namespace talteZa.P12Manager
                 }
 
                 // certChain being empty leaves the key entry with no certificate.
-                pkcs12Store.SetKeyEntry(keyAlijas, new AsymmetricKeyEntry(keyParameter), chainCertificates.ToArray());
+                pkcs12Store.SetKeyEntry(keyAlias, new AsymmetricKeyEntry(keyParameter), chainCertificates.ToArray());
 
-                byte[] ToReturn = null;
+                byte[] pfxBytes = null;
 
                 using (MemoryStream memoryStream = new MemoryStream())
                 {
                     pkcs12Store.Save(memoryStream, password.ToCharArray(), new SecureRandom());
-                    ToReturn = memoryStream.ToArray();
+                    pfxBytes = memoryStream.ToArray();
                 }
-                if (ToReturn == null)
+                if (pfxBytes == null)
                 {
-                    throw new Exception(Ep.ES());
+                    throw new Exception(faa.ffe.ES());
                 }
-                return Convert.ToBase64String(Pkcs12Utilities.ConvertToDefiniteLength(ToReturn));
+                return Convert.ToBase64String(Pkcs12Utilities.ConvertToDefiniteLength(pfxBytes));
             }
             catch
             {
@@ -262,7 +256,7 @@ namespace talteZa.P12Manager
         public static InstallCertificateResponse InstallCertificateMemoryBased(string certificateBase64, string certPassword, string pfxPath)
         {
             InstallCertificateResponse installCertificateResponse = new InstallCertificateResponse();
-            var certificateAfterParsing = Ep.b();
+            var certificateAfterParsing = faa.ffe.b();
             PKCSCertificate pKCSCertificate;
             var bouncyCastleX509CertParser = new X509CertificateParser();
             X509Certificate2 msCertificate2;
@@ -278,7 +272,7 @@ namespace talteZa.P12Manager
                 // control to the fallback below.
                 var cms = new CmsSignedData(encodedData);
 
-                IX509Store chainStore = cms.GetCertificates(Ep.Es());
+                IX509Store chainStore = cms.GetCertificates(faa.ffe.Es());
                 foreach (X509Certificate chainCert in chainStore.GetMatches(null))
                 {
                     certChain.Add(chainCert);
@@ -309,34 +303,34 @@ namespace talteZa.P12Manager
                 // certificate with no container name.
                 using (RSACryptoServiceProvider rsaProvider = (RSACryptoServiceProvider)msCertificate2.PrivateKey)
                 {
-                    pKCSCertificate = new PKCSCertificate(rsaProvider.CspKeyContainerInfo.KeyContainerName, msCertificate2.Thumbprint, msCertificate2.GetRawCertData(), null, Ep.Ep());
+                    pKCSCertificate = new PKCSCertificate(rsaProvider.CspKeyContainerInfo.KeyContainerName, msCertificate2.Thumbprint, msCertificate2.GetRawCertData(), null, faa.ffe.Ep());
                     pKCSCertificate.CertificateData = certificateAfterParsing;
                 }
             }
             catch (Exception)
             {
-                pKCSCertificate = new PKCSCertificate(Ep.b(), msCertificate2.Thumbprint, msCertificate2.GetRawCertData(), null, Ep.Ep());
+                pKCSCertificate = new PKCSCertificate(faa.ffe.b(), msCertificate2.Thumbprint, msCertificate2.GetRawCertData(), null, faa.ffe.Ep());
                 pKCSCertificate.CertificateData = certificateAfterParsing;
             }
 
             //To fetch Common Name
             X500DistinguishedName x500DistinguishedName = msCertificate2.SubjectName;
-            var nameDistinguish = Ep.b();
+            var commonName = faa.ffe.b();
             var subjectDN = x500DistinguishedName.Name.Split(',');
             foreach (var subDn in subjectDN)
             {
-                if (subDn.Contains(Ep.Er()))
+                if (subDn.Contains(faa.ffe.Er()))
                 {
-                    var name = subDn.Trim().Replace(Ep.Er(), Ep.b());
-                    nameDistinguish = name;
+                    var name = subDn.Trim().Replace(faa.ffe.Er(), faa.ffe.b());
+                    commonName = name;
                     break;
                 }
             }
 
             // File name is the common name plus the current date and time with separators removed,
             // so repeated installs get distinct names at second precision.
-            string alijas = nameDistinguish + Ep.ET() + DateTime.Now.ToShortDateString().Replace(Ep.Et(), Ep.b()) + Ep.EU() + DateTime.Now.ToLongTimeString().Replace(Ep.Eu(), Ep.b()).Replace(Ep.EV(), Ep.b()) + Ep.Ev();
-            string pfxToInstall = pfxPath + Ep.Et() + alijas;
+            string pfxFileName = commonName + faa.ffe.ET() + DateTime.Now.ToShortDateString().Replace(faa.ffe.Et(), faa.ffe.b()) + faa.ffe.EU() + DateTime.Now.ToLongTimeString().Replace(faa.ffe.Eu(), faa.ffe.b()).Replace(faa.ffe.EV(), faa.ffe.b()) + faa.ffe.Ev();
+            string pfxToInstall = pfxPath + faa.ffe.Et() + pfxFileName;
 
             try
             {
@@ -344,25 +338,25 @@ namespace talteZa.P12Manager
             }
             catch (Exception)
             {
-                throw new EMBException(Ep.EW(), null);
+                throw new EMBException(faa.ffe.EW(), null);
             }
             // When the file is missing after writing, the response carries only the provider
             // fields and no certificate or path.
             if (File.Exists(pfxToInstall))
             {
                 installCertificateResponse.DownloadedPath = pfxToInstall;
-                installCertificateResponse.KeyStoreProvider = Ep.Ep();
-                installCertificateResponse.KeyStoreName = Ep.Ep();
+                installCertificateResponse.KeyStoreProvider = faa.ffe.Ep();
+                installCertificateResponse.KeyStoreName = faa.ffe.Ep();
                 installCertificateResponse.certificate = pKCSCertificate;
                 return installCertificateResponse;
             }
             else
             {
-                return (new InstallCertificateResponse
+                return new InstallCertificateResponse
                 {
-                    KeyStoreProvider = Ep.Ep(),
-                    KeyStoreName = Ep.Ep(),
-                });
+                    KeyStoreProvider = faa.ffe.Ep(),
+                    KeyStoreName = faa.ffe.Ep(),
+                };
             }
         }
 

@@ -15,7 +15,6 @@ using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using StoreName = System.Security.Cryptography.X509Certificates.StoreName;
-using Ep = faa.ffe;
 
 namespace talteZa.P12Manager
 {
@@ -48,7 +47,7 @@ namespace talteZa.P12Manager
                 // becomes the key identifier for later lookup in the store.
                 selfSignCertResponse.Base64Certificate = Convert.ToBase64String(msCertificate.GetRawCertData());
                 selfSignCertResponse.KeyID = msCertificate.Thumbprint;
-                selfSignCertResponse.KeyStoreProvider = Ep.Ew();
+                selfSignCertResponse.KeyStoreProvider = faa.ffe.Ew();
                 return selfSignCertResponse;
             }
             catch (Exception)
@@ -60,7 +59,7 @@ namespace talteZa.P12Manager
         public static SelfSignCertResponse GenerateSelfSignedCertificateP12(GenrateSelfSignCertRequest genrateSelfSignCertRequest)
         {
             if (genrateSelfSignCertRequest == null)
-                throw new ArgumentNullException(Ep.EX());
+                throw new ArgumentNullException(faa.ffe.EX());
 
             SecureRandom random = new SecureRandom();
 
@@ -122,7 +121,7 @@ namespace talteZa.P12Manager
                 certificateResult = memoryStream.ToArray();
             }
 
-            selfSignCertResponse.KeyStoreProvider = Ep.Ep();
+            selfSignCertResponse.KeyStoreProvider = faa.ffe.Ep();
             selfSignCertResponse.Base64Certificate = Convert.ToBase64String(Pkcs12Utilities.ConvertToDefiniteLength(certificateResult));
             return selfSignCertResponse;
 
