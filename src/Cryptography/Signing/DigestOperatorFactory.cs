@@ -1,5 +1,3 @@
-using a;
-
 namespace Cryptography.Signing
 {
 	internal class DigestOperatorFactory : IOperatorFactory
@@ -14,7 +12,7 @@ namespace Cryptography.Signing
 		/// <summary>
 		/// Each call returns a new operator bound to the digest OID given at construction.
 		/// </summary>
-		object IOperatorFactory.A(bool forSigning, Org.BouncyCastle.Crypto.ICipherParameters parameters)
+		object IOperatorFactory.CreateOperator(bool forSigning, Org.BouncyCastle.Crypto.ICipherParameters parameters)
 		{
 			return new DigestOperator(forSigning, parameters, digestOid);
 		}

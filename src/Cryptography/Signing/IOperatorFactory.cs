@@ -1,10 +1,10 @@
-namespace a
+namespace Cryptography.Signing
 {
 	/// <summary>
 	/// Makes the operator that signs or verifies with the given key parameters.
 	/// </summary>
 	internal interface IOperatorFactory
 	{
-		object A(bool forSigning, Org.BouncyCastle.Crypto.ICipherParameters parameters);
+		object CreateOperator(bool forSigning, Org.BouncyCastle.Crypto.ICipherParameters parameters);
 	}
 }
