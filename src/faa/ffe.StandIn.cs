@@ -16,7 +16,7 @@ namespace faa
         }
 
         /// <summary>
-        /// Decode under the name that ffe.2.cs to ffe.7.cs call; takes their uint offsets too.
+        /// Decode under the name that the slot runs (ffe.Slots*.cs) call; takes their uint offsets too.
         /// </summary>
         static string gpo(int index, long offset, int length) => Decode(index, (int)offset, length);
 
