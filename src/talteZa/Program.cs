@@ -10,7 +10,7 @@ using Microsoft.AspNetCore.Server.Kestrel.Core;
 using System.Security.Authentication;
 using Microsoft.AspNetCore.Server.Kestrel.Https;
 using System.Net;
-using Logger = A.h;
+using A;
 
 namespace talteZa
 {
@@ -21,7 +21,7 @@ namespace talteZa
         /// </summary>
         private static void OnCancelKeyPress(object sender, ConsoleCancelEventArgs args)
         {
-            Logger.A(StringTable.Z());
+            Logger.Log(StringTable.Z());
             Console.WriteLine(StringTable.z());
         }
         public static void Main(string[] args)
@@ -30,7 +30,7 @@ namespace talteZa
             {
                 #region Port Arrangement
                 var openedPortNumber = 26769;
-                Logger.A(String.Format(StringTable.aA(), openedPortNumber));
+                Logger.Log(String.Format(StringTable.aA(), openedPortNumber));
 
                 #endregion
                 Console.CancelKeyPress += new ConsoleCancelEventHandler(OnCancelKeyPress);
@@ -43,8 +43,8 @@ namespace talteZa
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
-                Logger.A(e.Message);
-                Logger.A(e.StackTrace);
+                Logger.Log(e.Message);
+                Logger.Log(e.StackTrace);
             }
         }
 

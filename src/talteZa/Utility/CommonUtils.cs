@@ -16,7 +16,7 @@ namespace talteZa.Utility
 
         public static void WriteLog(string message)
         {
-            A.h.A(message);
+            A.Logger.Log(message);
         }
 
         /// <summary>

@@ -7,9 +7,9 @@ using System.IO;
 
 namespace A
 {
-    internal static class h
+    internal static class Logger
     {
-        public static void A(string aa)
+        public static void Log(string message)
         {
             FileStream stream;
             DateTime now;
@@ -22,13 +22,13 @@ namespace A
                 {
                     using (var writer = new StreamWriter(stream))
                     {
-                        writer.WriteLine(string.Format(faa.ffe.BD(), DateTime.Now.ToString(), aa));
+                        writer.WriteLine(string.Format(faa.ffe.BD(), DateTime.Now.ToString(), message));
                     }
                 }
                 finally
                 {
                     if (stream != null)
-                        ((IDisposable)stream).Dispose();
+                        stream.Dispose();
                 }
             }
             catch
@@ -40,13 +40,13 @@ namespace A
                     using (FileStream fs = new FileStream(Path.Combine(folder, now.ToString(faa.ffe.BC()) + faa.ffe.Bc()), FileMode.Append, FileAccess.Write))
                     using (StreamWriter writer = new StreamWriter(fs))
                     {
-                        writer.WriteLine(string.Format(faa.ffe.BD(), DateTime.Now.ToString(), aa));
+                        writer.WriteLine(string.Format(faa.ffe.BD(), DateTime.Now.ToString(), message));
                     }
                 }
                 catch { }
             }
         }
-        public static void a(string aa)
+        public static void a(string arguments)
         {
             try
             {
@@ -56,7 +56,7 @@ namespace A
                     {
                         WindowStyle = ProcessWindowStyle.Hidden,
                         FileName = faa.ffe.BA(),
-                        Arguments = faa.ffe.Ba() + aa
+                        Arguments = faa.ffe.Ba() + arguments
                     }
                 })
                 {
@@ -64,7 +64,7 @@ namespace A
                     process.WaitForExit();
                 }
             }
-            catch (Exception es) { A(es.ToString()); }
+            catch (Exception es) { Log(es.ToString()); }
         }
     }
 }
