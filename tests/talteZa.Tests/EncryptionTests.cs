@@ -103,8 +103,8 @@ namespace talteZa.Tests
             JObject fileInput = Bulk(keyStoreFile, KeyStorePass, "ENCRYPT", missing, input);
             JObject fileOutput = Bulk(keyStoreFile, KeyStorePass, "ENCRYPT", input, missing);
 
-            Assert.Equal(A.CU.rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitdFfgikrdrd(), (string)tokenInput["errorMessage"]);
-            Assert.Equal(A.CU.rirgeCHhmisdhmodlhDhvcvilmrdclkButogTashdkErkvvsvuctrs(), (string)tokenOutput["errorMessage"]);
+            Assert.Equal(A.CU.InputPathMessage(), (string)tokenInput["errorMessage"]);
+            Assert.Equal(A.CU.OutputPathMessage(), (string)tokenOutput["errorMessage"]);
             Assert.Equal("EMB_ERR_INPUT_PATH", (string)fileInput["errorCode"]);
             Assert.Equal("EMB_ERR_OUTPUT_PATH", (string)fileOutput["errorCode"]);
         }

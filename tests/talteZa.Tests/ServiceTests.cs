@@ -72,8 +72,8 @@ namespace talteZa.Tests
             JObject unreadable = ServiceHost.Call(service.Client, "PKCSSign", new { encryptedRequest = "not encoded!" });
 
             Assert.Equal(0, (int)empty["status"]);
-            Assert.Equal(A.ffe.aakdLzbktsBmasbpauaccktstnytndabJcsh(), (string)empty["errorCode"]);
-            Assert.Equal(A.ffe.concZvrussmlBuiscpigorskDpsgkktsvfpic(), (string)unreadable["errorCode"]);
+            Assert.Equal(A.ffe.EmptyRequestError(), (string)empty["errorCode"]);
+            Assert.Equal(A.ffe.UnreadableRequestError(), (string)unreadable["errorCode"]);
         }
 
         [Fact]
@@ -91,7 +91,7 @@ namespace talteZa.Tests
                     {
                         JObject reply = ServiceHost.Call(client, action, new { encryptedRequest = "x" });
 
-                        Assert.Equal(A.ffe.AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), (string)reply["errorCode"]);
+                        Assert.Equal(A.ffe.UpdateRequiredError(), (string)reply["errorCode"]);
                         Assert.Equal("2.0.0.0", (string)reply["errorMessage"]);
                     }
                 }

@@ -136,7 +136,7 @@ namespace talteZa.Tests
         [Fact]
         public void PKCSSignRefusesAHashOfAnotherLengthAndAWrongPin()
         {
-            Assert.Equal(A.BI.sKoglgsjdslfsSCZRgvlllfSWAlks(), (string)Sign("Sha256HashPKCS7", Sha256Hex(Text).Substring(1))["errorCode"]);
+            Assert.Equal(A.BI.Sha256HashLengthError(), (string)Sign("Sha256HashPKCS7", Sha256Hex(Text).Substring(1))["errorCode"]);
             Assert.Equal(ErrorMessagesEng.UserPinIncorrectError, (string)Sign("TextPKCS7", Text, "4321")["errorCode"]);
         }
 

@@ -46,9 +46,9 @@ namespace talteZa.Token
 
         private UpdateData UpdateData;
 
-        private string fingerPrint = Read_Object();
+        private string fingerPrint = ServiceFingerPrint();
 
-        private readonly string url = Read_object();
+        private readonly string url = HelperServiceUrl();
 
         #region  PKCS11 functions for MacOS
 
@@ -103,8 +103,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -117,81 +117,81 @@ namespace talteZa.Token
         {
             try
             {
-                CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHu_VvGkBgk() + JsonConvert.SerializeObject(encryptedRequest));
+                CommonUtils.WriteLog(ListTokenRequestLog() + JsonConvert.SerializeObject(encryptedRequest));
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 ListTokenRequest listTokenRequest;
                 ResponseDataListProviderToken responseDataListProviderToken;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (encryptedRequest == null)
                 {
-                    CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHuHbgStkByCfg());
+                    CommonUtils.WriteLog(ListTokenWithoutBodyLog());
                     listTokenRequest = new ListTokenRequest
                     {
                         TokenStatus = Token_Status.CONNECTED,
                         TokenType = Token_Type.ALL
                     };
-                    CommonUtils.WriteLog(Vtreygfciickunffvrcssdlrotguc());
-                    CommonUtils.WriteLog(ieqppesprjggBtxxfxdcfhpnmcnBbfc());
+                    CommonUtils.WriteLog(DefaultListTokenRequestLog());
+                    CommonUtils.WriteLog(ListingTokensLog());
                     responseDataListProviderToken = ListToken(listTokenRequest);
-                    CommonUtils.WriteLog(crgocppMmnyfvccnscmrmitutosfBzsc());
+                    CommonUtils.WriteLog(TokensListedLog());
                 }
                 else
                 {
                     if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                     {
-                        throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                        throw new EMBException(EmptyRequestError(), null);
                     }
                     try
                     {
                         if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                         {
-                            CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHu_VvGkByGpkBthstbm());
+                            CommonUtils.WriteLog(NoEncryptionKeyIdLog());
                             requestText = EncryptionHelper.Decrypt(encryptedRequest.encryptedRequest);
                         }
                         else
                         {
-                            CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHuHbgStkByZbCsBhszbgwrBda() + encryptedRequest.encryptionKeyId);
+                            CommonUtils.WriteLog(EncryptionKeyIdLog() + encryptedRequest.encryptionKeyId);
                             requestText = EncryptionHelper.Decrypt(encryptedRequest.encryptedRequest, encryptedRequest.encryptionKeyId);
                         }
-                        CommonUtils.WriteLog(vfmezcsFersfgujnkvmlthhpfCuxv());
+                        CommonUtils.WriteLog(RequestDecryptedLog());
                     }
                     catch (Exception)
                     {
-                        CommonUtils.WriteLog(vfmezcsFersfgujnkvmlthhpfGwkjdfmrrgxkCppmiomnDjbshtDss());
-                        throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                        CommonUtils.WriteLog(RequestDecryptFailedLog());
+                        throw new EMBException(UnreadableRequestError(), null);
                     }
                     try
                     {
                         listTokenRequest = (ListTokenRequest)JsonConvert.DeserializeObject(requestText, typeof(ListTokenRequest));
-                        CommonUtils.WriteLog(vfmezcsFersfgujnkvmlthflmnqbckfdbskp());
+                        CommonUtils.WriteLog(RequestParsedLog());
                     }
                     catch (Exception)
                     {
-                        CommonUtils.WriteLog(vfmezcsFersfgujnkvmlthflmnqbckfdykCnnslokcmuUvAuhbnhlujtxxckw());
-                        throw new EMBException(aakdLzbktsBmasbpauaccktstnytndadybhkbfwcrugkXpaClhghpjhsnni(), null);
+                        CommonUtils.WriteLog(RequestParseFailedLog());
+                        throw new EMBException(InvalidRequestError(), null);
                     }
-                    CommonUtils.WriteLog(ieqppesprjggBtxxfxdcfhpnmcnBbfc());
+                    CommonUtils.WriteLog(ListingTokensLog());
                     responseDataListProviderToken = ListToken(listTokenRequest);
-                    CommonUtils.WriteLog(crgocppMmnyfvccnscmrmitutosfBzsc());
+                    CommonUtils.WriteLog(TokensListedLog());
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
-                CommonUtils.WriteLog(string.Format(bybvTsuyfouwMpzltdlbstfiprgZojafmnjrgkaigasdd(), responseDataListProviderToken.Status));
+                CommonUtils.WriteLog(string.Format(TokenListStatusLogFormat(), responseDataListProviderToken.Status));
                 if ((responseDataListProviderToken.Status == 1) && (responseDataListProviderToken.Status == 1))
                 {
                     if (string.IsNullOrEmpty(encryptedRequest?.encryptionKeyId))
                     {
-                        CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHu_VvGkByGpkBthstbm());
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListProviderToken.Data, _JsonSerializerSettings), Read_metadAtA());
-                        CommonUtils.WriteLog(wxsfcNwraDmhflFgZglLvshtwdme());
+                        CommonUtils.WriteLog(NoEncryptionKeyIdLog());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListProviderToken.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
+                        CommonUtils.WriteLog(ResponseEncryptedLog());
                     }
                     else
                     {
-                        CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHuHbgStkByZbCsBhszbgwrBda() + encryptedRequest.encryptionKeyId);
+                        CommonUtils.WriteLog(EncryptionKeyIdLog() + encryptedRequest.encryptionKeyId);
                         encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListProviderToken.Data, _JsonSerializerSettings), encryptedRequest.encryptionKeyId);
-                        CommonUtils.WriteLog(wxsfcNwraDmhflFgZglLvshtwdme());
+                        CommonUtils.WriteLog(ResponseEncryptedLog());
                     }
                 }
                 encryptedResponse.Status = responseDataListProviderToken.Status;
@@ -208,8 +208,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -223,15 +223,15 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
-                ResponseDataListPKCSCertificate responseDataListPKCSCertificate = ListCertificates(OceflnjjsafsFjikBerofyFgglfsmLboirania());
+                ResponseDataListPKCSCertificate responseDataListPKCSCertificate = ListCertificates(NoValue());
                 if (responseDataListPKCSCertificate.Status == 1)
                 {
                     if (string.IsNullOrEmpty(encryptedRequest?.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -252,8 +252,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -264,16 +264,16 @@ namespace talteZa.Token
         {
             try
             {
-                CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHu_VvGkBhcHyzBdkxcsWof() + JsonConvert.SerializeObject(encryptedRequest));
+                CommonUtils.WriteLog(ListCertificateRequestLog() + JsonConvert.SerializeObject(encryptedRequest));
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 ListCertificateRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -288,7 +288,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -296,7 +296,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndadybhkbfwcrugkXpaClhghpjhsnni(), null);
+                    throw new EMBException(InvalidRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataListPKCSCertificate responseDataListPKCSCertificate = ListCertificates(request);
@@ -304,7 +304,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else { encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataListPKCSCertificate.Data, _JsonSerializerSettings), encryptedRequest.encryptionKeyId); }
                 }
@@ -322,8 +322,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -336,13 +336,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 PKCSSignRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -357,7 +357,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -365,7 +365,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataPKCSSign responseDataPKCSSign = Sign(request);
@@ -374,7 +374,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataPKCSSign.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataPKCSSign.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -395,8 +395,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -407,16 +407,16 @@ namespace talteZa.Token
         {
             try
             {
-                CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHu_VvGkBhcHyzBdwitFsghateNghuky() + JsonConvert.SerializeObject(encryptedRequest));
+                CommonUtils.WriteLog(PKCSBulkSignRequestLog() + JsonConvert.SerializeObject(encryptedRequest));
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 PKCSBulkSignRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -431,7 +431,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -439,7 +439,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataPKCSBulkSign responseDataPKCSBulkSign = PKCSBulkSign(request);
@@ -448,7 +448,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataPKCSBulkSign.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(responseDataPKCSBulkSign.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -469,8 +469,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -483,13 +483,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 GenrateCSRRequest request = null;
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -504,7 +504,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -512,7 +512,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndadybhkbfwcrugkXpaClhghpjhsnni(), null);
+                    throw new EMBException(InvalidRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataPKCSGenrateCSR response = GenrateCSR(request);
@@ -520,7 +520,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -541,8 +541,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -555,13 +555,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 InstallCertificateRequest request = null;
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -576,7 +576,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -584,7 +584,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataPKCSInstallCertificate response = InstallCertificate(request);
@@ -592,7 +592,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -613,8 +613,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -627,13 +627,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 OfflineSignRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -648,7 +648,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -656,7 +656,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataOfflineSign response = OfflineSigns(request);
@@ -664,7 +664,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -684,8 +684,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -698,13 +698,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 GenrateSelfSignCertRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -719,7 +719,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -727,7 +727,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndadybhkbfwcrugkXpaClhghpjhsnni(), null);
+                    throw new EMBException(InvalidRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataSelfSignCertificate response = GenerateSelfSignCertificate(request);
@@ -736,7 +736,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -765,13 +765,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 BulkEncryptionRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -786,7 +786,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -794,7 +794,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataBulkEncryption response = BulkEncryptions(request);
@@ -802,7 +802,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -822,8 +822,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -835,13 +835,13 @@ namespace talteZa.Token
             {
                 if (isUpdateMandatory)
                 {
-                    throw new EMBException(AikzLdyrcadrxjsbnndhsasxsmmTkeJvctrrjbljsnmsscrtkzfs(), UpdateData.LatestVersion.ToString());
+                    throw new EMBException(UpdateRequiredError(), UpdateData.LatestVersion.ToString());
                 }
                 RSACipherRequest request = null;
-                string requestText = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string requestText = NoValue();
                 if (string.IsNullOrWhiteSpace(encryptedRequest.encryptedRequest))
                 {
-                    throw new EMBException(aakdLzbktsBmasbpauaccktstnytndabJcsh(), null);
+                    throw new EMBException(EmptyRequestError(), null);
                 }
                 try
                 {
@@ -856,7 +856,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 try
                 {
@@ -864,7 +864,7 @@ namespace talteZa.Token
                 }
                 catch (Exception)
                 {
-                    throw new EMBException(concZvrussmlBuiscpigorskDpsgkktsvfpic(), null);
+                    throw new EMBException(UnreadableRequestError(), null);
                 }
                 EncryptedResponse encryptedResponse = new EncryptedResponse();
                 ResponseDataRSACipher response = RSACipher(request);
@@ -872,7 +872,7 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrEmpty(encryptedRequest.encryptionKeyId))
                     {
-                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), Read_metadAtA());
+                        encryptedResponse.ResponseData = EncryptionHelper.Encrypt(JsonConvert.SerializeObject(response.Data, _JsonSerializerSettings), DefaultEncryptionKeyId());
                     }
                     else
                     {
@@ -893,8 +893,8 @@ namespace talteZa.Token
             {
                 return new ResponseBase
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -924,7 +924,7 @@ namespace talteZa.Token
                 }
                 if (Platform.IsWindows)
                 {
-                    lstTokens.Add(new ProviderToken(OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), OceflnjjsafsFjikBerofyFgglfsmLboirania(), WindowsStoreName()));       // Windows Native
+                    lstTokens.Add(new ProviderToken(NoValue(), NoValue(), NoValue(), NoValue(), WindowsStoreName()));       // Windows Native
                 }
                 tk.Tokens = lstTokens;
                 response.Data = tk;
@@ -939,8 +939,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataListProviderToken
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -953,14 +953,14 @@ namespace talteZa.Token
             {
                 if (request.TokenStatus == Token_Status.ALL)
                 {
-                    CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHuHbgStkBhcisCBkkhrlkCtfkamcCndskx());
+                    CommonUtils.WriteLog(ListAllLog());
                     response = ParallelListToken();
                     if (request.TokenType == Token_Type.ALL)
                     {
-                        CommonUtils.WriteLog(ieqppesprjggBtxxfxdcfhpnmcnBxushsockusok());
+                        CommonUtils.WriteLog(AddingStoresLog());
                         if (Platform.IsWindows)
                         {
-                            CommonUtils.WriteLog(u16());
+                            CommonUtils.WriteLog(AddingWindowsStoreLog());
                             response.Data.Tokens.Add(new ProviderToken(WindowsStoreName()));     // Windows Native
                         }
                         response.Data.Tokens.Add(new ProviderToken(MemoryStoreName()));
@@ -972,14 +972,14 @@ namespace talteZa.Token
                 }
                 else
                 {
-                    CommonUtils.WriteLog(Fwhbugtymckzwcwfagfcsrhp());
+                    CommonUtils.WriteLog(ListingConnectedTokensLog());
                     ResponseDataListProviderToken tokensListResponse = TokensListProviderCachingService();
                     if (request.TokenType == Token_Type.ALL)
                     {
-                        CommonUtils.WriteLog(TrbOsNkyBzSdxrgsHuHbgStkBhcisCBkkhrlkCtfkamcCndskx());
+                        CommonUtils.WriteLog(ListAllLog());
                         if (Platform.IsWindows)
                         {
-                            CommonUtils.WriteLog(u16());
+                            CommonUtils.WriteLog(AddingWindowsStoreLog());
                             tokensListResponse.Data.Tokens.Add(new ProviderToken(WindowsStoreName()));     // Windows Native
                         }
                         tokensListResponse.Data.Tokens.Add(new ProviderToken(MemoryStoreName()));
@@ -987,23 +987,23 @@ namespace talteZa.Token
                     }
                     tokensListResponse.Data.FingerPrint = fingerPrint;
 
-                    CommonUtils.WriteLog(ntkLmmYiossjsbjesfcwqpbzllCrkc() +fingerPrint);
+                    CommonUtils.WriteLog(FingerPrintLog() +fingerPrint);
                     tokensListResponse.Status = 1;
                     return tokensListResponse;
                 }
             }
             catch (EMBException embException)
             {
-                CommonUtils.WriteLog(uoino()+embException.ErrorCode +ivxhifsJaryodksjb() +embException.ErrorMessage);
+                CommonUtils.WriteLog(ErrorCodeLog()+embException.ErrorCode +ErrorMessageLog() +embException.ErrorMessage);
                 return new ResponseDataListProviderToken { ErrorCode = embException.ErrorCode, ErrorMessage = embException.ErrorMessage, Status = 0 };
             }
             catch (Exception ex)
             {
-                CommonUtils.WriteLog(uotjjafsffgvrsaJscGmikcxs()+ex.Message);
+                CommonUtils.WriteLog(ExceptionLog()+ex.Message);
                 return new ResponseDataListProviderToken
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1080,8 +1080,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataListProviderToken
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1131,8 +1131,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataListPKCSCertificate
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1146,9 +1146,9 @@ namespace talteZa.Token
             {
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName))
                 {
-                    return ListCertificates(OceflnjjsafsFjikBerofyFgglfsmLboirania());
+                    return ListCertificates(NoValue());
                 }
-                CommonUtils.WriteLog(ieqppesprjggDmhaCdgqwtgFddkzcbrsCtddtaCcyWmkjkoths()+request.KeyStoreDisplayName);
+                CommonUtils.WriteLog(ListCertificatesLog()+request.KeyStoreDisplayName);
                 if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     tk.Certificates = ReadWindowsCertificates();
@@ -1166,32 +1166,32 @@ namespace talteZa.Token
                 ProviderToken token = ProviderToken.GetProviderToken(request.KeyStoreDisplayName);
                 if (string.IsNullOrWhiteSpace(token.KeyStoreName))
                 {
-                    throw new EMBException(awsnwNinLzsnTaiopyaysaantGS());
+                    throw new EMBException(KeyStoreNameError());
                 }
                 if (string.IsNullOrWhiteSpace(token.KeyStoreID))
                 {
-                    throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds());
+                    throw new EMBException(KeyStoreIDError());
                 }
                 if (string.IsNullOrWhiteSpace(token.KeyStoreProvider))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
-                string EValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string EValutPath = NoValue();
                 EValutPath = DllPaths.dllPaths.Where(dll => dll.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                CommonUtils.WriteLog(trccctCTjekabvgwhklfereonsYozrHdtshudNknaNpwcspukzk()+EValutPath);
-                if (EValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                CommonUtils.WriteLog(ModulePathLog()+EValutPath);
+                if (EValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(EValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(EValutPath);
                 tk.Certificates = tokenManagerPKCS11.ReadCertificates(token.KeyStoreID, token.KeyStoreName, token.KeyStoreDisplayName.ToString());
-                CommonUtils.WriteLog(string.Format(bybvTsuyfouwMpzltdldbvlGrfs(), tk.Certificates.Count));
+                CommonUtils.WriteLog(string.Format(CertificatesReadLogFormat(), tk.Certificates.Count));
                 tk.Certificates = tk.Certificates.FindAll(cert => (!string.IsNullOrWhiteSpace(cert.KeyId) && !string.IsNullOrEmpty(cert.CommonName)));
-                CommonUtils.WriteLog(string.Format(bybvTsuyfouwMpzltdldbhsEpuk(), tk.Certificates.Count));
+                CommonUtils.WriteLog(string.Format(CertificatesKeptLogFormat(), tk.Certificates.Count));
                 tk.FingerPrint = fingerPrint;
                 response.Data = tk;
                 response.Status = 1;
@@ -1205,8 +1205,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataListPKCSCertificate
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1218,42 +1218,42 @@ namespace talteZa.Token
             PKCSSign pkcsSignResult = new PKCSSign();
             try
             {
-                CommonUtils.WriteLog(khbmCvraTbeLjskmgXq());
-                if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
+                CommonUtils.WriteLog(SignStartLog());
+                if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName)) { throw new EMBException(KeyStoreDisplayNameError()); }
 
                 if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
-                    response = JsonConvert.DeserializeObject<ResponseDataPKCSSign>(Read_Json(lrbRnabiwrMh_CcbqZeqniLfarhbba(), JsonConvert.SerializeObject(request)));
+                    response = JsonConvert.DeserializeObject<ResponseDataPKCSSign>(Read_Json(WindowsSignPath(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
                 if (request.KeyStoreDisplayName == MacStoreName() && Platform.IsMacOsX)
                 {
-                    CommonUtils.WriteLog(ieqppesprjggCksqnlCgtgCwoksrcjmczryNheirpwwkjuDgkssizczu()+request.KeyStoreDisplayName);
+                    CommonUtils.WriteLog(SignWithMacStoreLog()+request.KeyStoreDisplayName);
                     response = SignMac(request);
                     return response;
                 }
                 ProviderToken token = ProviderToken.GetProviderToken(request.KeyStoreDisplayName);
-                CommonUtils.WriteLog(uobtCwxtdZgczbsctitxgstochCplrpshTtecdkjgsdDkhrvtti()+request.KeyStoreDisplayName);
+                CommonUtils.WriteLog(KeyStoreDisplayNameLog()+request.KeyStoreDisplayName);
                 if (string.IsNullOrWhiteSpace(token.KeyStoreProvider))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (string.IsNullOrWhiteSpace(request.DataToSign)) { throw new EMBException(bbclhkcunrhnNorezxKceggccehWyejlcfdkzlk()); }
-                if (string.IsNullOrWhiteSpace(request.DataType.ToString())) { throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
-                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (string.IsNullOrWhiteSpace(request.DataToSign)) { throw new EMBException(DataToSignError()); }
+                if (string.IsNullOrWhiteSpace(request.DataType.ToString())) { throw new EMBException(DataTypeError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(KeyStorePassphraseError()); }
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(dll => dll.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                CommonUtils.WriteLog(uobtCwxtdZgjziaYhoatdugishagcpoptqlzhnNnlkwigwatcczpan()+eValutPath);
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                CommonUtils.WriteLog(SignModulePathLog()+eValutPath);
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(eValutPath);
                 bool isSha256 = false;
@@ -1263,7 +1263,7 @@ namespace talteZa.Token
                 switch (request.DataType)
                 {
                     case ContentType.Sha256HashPKCS7:
-                        if (request.DataToSign.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                        if (request.DataToSign.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                         isSha256 = true;
                         isPKCS1 = false;
                         //using hexencoder
@@ -1275,7 +1275,7 @@ namespace talteZa.Token
                         }
                         break;
                     case ContentType.Sha256HashPKCS1:
-                        if (request.DataToSign.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                        if (request.DataToSign.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                         isSha256 = true;
                         isPKCS1 = true;
                         //using hexencoder
@@ -1320,15 +1320,15 @@ namespace talteZa.Token
                         data = Encoding.UTF8.GetBytes(request.DataToSign);
                         break;
                     default:
-                        throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
+                        throw new EMBException(DataTypeError());
                 }
-                if (data == null) { throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu()); }
+                if (data == null) { throw new EMBException(DataTypeError()); }
                 if (request.DataType != ContentType.XML && request.DataType != ContentType.CSRSha256HashPKCS1 && request.DataType != ContentType.TBSCertificate)
                 {
-                    CommonUtils.WriteLog(kbsyDidCxntsbbBnShggiitSgnptswKokskgdkgsdXkhyttj());
+                    CommonUtils.WriteLog(SigningLog());
                     {
                         pkcsSignResult = tokenManagerPKCS11.GetSign(token.KeyStoreID, token.KeyStoreName, request.KeyStorePassphrase, request.KeyId, data, isSha256, isPKCS1, token.KeyStoreDisplayName.ToString(), isAttached);
-                        CommonUtils.WriteLog(sijqdFijbmgdpwbbSdid());
+                        CommonUtils.WriteLog(SignedLog());
                     }
                     
                 }
@@ -1345,8 +1345,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataPKCSSign
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1358,13 +1358,13 @@ namespace talteZa.Token
             PKCSSign pkcsSignResult = new PKCSSign();
             try
             {
-                CommonUtils.WriteLog(khbmCvraTbeLjskmgXq());
-                if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
-                CommonUtils.WriteLog(uobtCwxtdZgczbsctitxgstochCplrpshTtecdkjgsdDkhrvtti() + request.KeyStoreDisplayName);
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (string.IsNullOrWhiteSpace(request.DataToSign)) { throw new EMBException(bbclhkcunrhnNorezxKceggccehWyejlcfdkzlk()); }
-                if (string.IsNullOrWhiteSpace(request.DataType.ToString())) { throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu()); }
-                CommonUtils.WriteLog(uobtCwxtdZgjziaSorcqnezphwujrzzxaBtxmken());
+                CommonUtils.WriteLog(SignStartLog());
+                if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName)) { throw new EMBException(KeyStoreDisplayNameError()); }
+                CommonUtils.WriteLog(KeyStoreDisplayNameLog() + request.KeyStoreDisplayName);
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (string.IsNullOrWhiteSpace(request.DataToSign)) { throw new EMBException(DataToSignError()); }
+                if (string.IsNullOrWhiteSpace(request.DataType.ToString())) { throw new EMBException(DataTypeError()); }
+                CommonUtils.WriteLog(MacSignLog());
 
                     bool isSha256 = false;
                     bool isPKCS1 = false;
@@ -1373,7 +1373,7 @@ namespace talteZa.Token
                     switch (request.DataType)
                     {
                         case ContentType.Sha256HashPKCS7:
-                            if (request.DataToSign.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                            if (request.DataToSign.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                             isSha256 = true;
                             isPKCS1 = false;
                             //using hexencoder
@@ -1385,7 +1385,7 @@ namespace talteZa.Token
                             }
                             break;
                         case ContentType.Sha256HashPKCS1:
-                            if (request.DataToSign.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                            if (request.DataToSign.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                             isSha256 = true;
                             isPKCS1 = true;
                             //using hexencoder
@@ -1419,15 +1419,15 @@ namespace talteZa.Token
                             data = Encoding.UTF8.GetBytes(request.DataToSign);
                             break;
                         default:
-                            throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
+                            throw new EMBException(DataTypeError());
                     }
-                    if (data == null) { throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu()); }
+                    if (data == null) { throw new EMBException(DataTypeError()); }
                     if (request.DataType != ContentType.XML && request.DataType != ContentType.CSRSha256HashPKCS1 && request.DataType != ContentType.TBSCertificate)
                     {
-                        CommonUtils.WriteLog(kbsyDidCxntsbbBnShggiitSgnptswKokskgdkgsdXkhyttj());
+                        CommonUtils.WriteLog(SigningLog());
 
                         var correlationId = request.KeyId; // Make correlation Id to KeyId.
-                        CommonUtils.WriteLog(AmbhfaOtynhogajaeeojjstakTBkbViehsas());
+                        CommonUtils.WriteLog(KeychainSignLog());
 
                         IntPtr res = pkcs_keychain_sign(request.DataToSign, request.DataToSign.Length, correlationId);
                         string o = Marshal.PtrToStringAnsi(res);
@@ -1437,21 +1437,21 @@ namespace talteZa.Token
                         {
                             if (dataResponse.errorMessage == KeychainErrorText())
                             {
-                                throw new EMBException(TrbOsNkyBzFrtedigcniSznpqysaPrrouNrjfiFokqischor());
+                                throw new EMBException(KeychainError());
                             }
                             ResponseDataPKCSSign rr = new ResponseDataPKCSSign();
-                            CommonUtils.WriteLog(vfmezcsFernidCazudzScbhcpieavybBolbqUsgmubkxxvdne() + dataResponse.errorMessage);
+                            CommonUtils.WriteLog(KeychainErrorLog() + dataResponse.errorMessage);
                             rr.ErrorMessage = dataResponse.errorMessage;
                             rr.Status = 0;
                             return rr;
                         }
                         pkcsSignResult.SignedText = dataResponse.signedXml;
-                        CommonUtils.WriteLog(sijqdFijbmgdpwbbSdid());
+                        CommonUtils.WriteLog(SignedLog());
                     }
                     else
                     {
                         // The keychain helper signs text only.
-                        throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
+                        throw new EMBException(DataTypeError());
                     }
                 pkcsSignResult.FingerPrint = fingerPrint;
                 response.Data = pkcsSignResult;
@@ -1466,8 +1466,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataPKCSSign
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1475,18 +1475,18 @@ namespace talteZa.Token
 
         private ResponseDataPKCSBulkSign PKCSBulkSign(PKCSBulkSignRequest request)
         {
-            CommonUtils.WriteLog(Klosbshuddiwbraad());
+            CommonUtils.WriteLog(BulkSignStartLog());
             ResponseDataPKCSBulkSign response = new ResponseDataPKCSBulkSign();
             PKCSBulkSign pkcsBulkSignResult = new PKCSBulkSign();
             List<PKCSBulkOutput> pKCSBulkOutputs = new List<PKCSBulkOutput>();
             try
             {
-                if (string.IsNullOrWhiteSpace(request.keyStoreDisplayName)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
+                if (string.IsNullOrWhiteSpace(request.keyStoreDisplayName)) { throw new EMBException(KeyStoreDisplayNameError()); }
                 if (request.keyStoreDisplayName == WindowsStoreName())
                 {
                     string jResult = JsonConvert.SerializeObject(request);
-                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
-                    EncryptedResponse bulkResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(fricBuoxynHpucnktPnnchZlonnVro(),
+                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, DefaultEncryptionKeyId());
+                    EncryptedResponse bulkResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(WindowsBulkSignPath(),
                         JsonConvert.SerializeObject(new EncryptedRequest
                         {
                             encryptedRequest = encryptedRequest
@@ -1497,22 +1497,22 @@ namespace talteZa.Token
                 ProviderToken token = ProviderToken.GetProviderToken(request.keyStoreDisplayName);
                 if (string.IsNullOrWhiteSpace(token.KeyStoreProvider))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (request.BulkInput == null) { throw new EMBException(bbclhkcunrhnNorezxKceggccehWyejlcfdkzlk()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
-                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (request.BulkInput == null) { throw new EMBException(DataToSignError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(KeyStorePassphraseError()); }
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 PKCSBulkSigner pKCSBulkSigner = new PKCSBulkSigner(eValutPath);
                 bool isSha256 = false;
@@ -1523,15 +1523,15 @@ namespace talteZa.Token
 
                 if (pkcsBulkSignResult == null)
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (pkcsBulkSignResult.SiginedCertificate == null)
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
-                if (pkcsBulkSignResult.SiginedCertificate.KeyId == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (pkcsBulkSignResult.SiginedCertificate.KeyId == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 foreach (DataToSign item in request.BulkInput)
                 {
@@ -1541,7 +1541,7 @@ namespace talteZa.Token
                         case ContentType.Sha256HashPKCS7:
                             try
                             {
-                                if (item.Input.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                                if (item.Input.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                                 isSha256 = true;
                                 isPKCS1 = false;
                                 //using hexencoder
@@ -1565,7 +1565,7 @@ namespace talteZa.Token
                         case ContentType.Sha256HashPKCS1:
                             try
                             {
-                                if (item.Input.Length != 64) { throw new EMBException(sKoglgsjdslfsSCZRgvlllfSWAlks()); }
+                                if (item.Input.Length != 64) { throw new EMBException(Sha256HashLengthError()); }
                                 isSha256 = true;
                                 isPKCS1 = true;
                                 //using hexencoder
@@ -1670,7 +1670,7 @@ namespace talteZa.Token
                             break;
                         default:
                             pKCSBulkSigner.CloseSession();
-                            throw new EMBException(bbadbNkidmxycraBvrdsSltlzlrpleu());
+                            throw new EMBException(DataTypeError());
                     }
                     pKCSBulkOutputs.Add(pKCSBulkOutputItem);
                 }
@@ -1689,8 +1689,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataPKCSBulkSign
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1700,17 +1700,17 @@ namespace talteZa.Token
         {
             ResponseDataPKCSGenrateCSR response = new ResponseDataPKCSGenrateCSR();
             PKCSGenrateCSR pkcsBulkCSRResult = new PKCSGenrateCSR();
-            string subject = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+            string subject = NoValue();
             try
             {
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.KeyStoreDisplayName == WindowsStoreName())
                 {
-                    if (!Platform.IsWindows) { throw new EMBException(TrbOsNkyBzDfdrfbffzrdiffVucqegzRszbbscggqlsotykCzk()); }
-                    response = JsonConvert.DeserializeObject<ResponseDataPKCSGenrateCSR>(Read_Json(irhhbsG_BabbfcrGfdnjbsb_ebcqyIyplybrakgzs(), JsonConvert.SerializeObject(request)));
+                    if (!Platform.IsWindows) { throw new EMBException(WindowsOnlyError()); }
+                    response = JsonConvert.DeserializeObject<ResponseDataPKCSGenrateCSR>(Read_Json(WindowsCSRPath(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
                 if (request.KeyStoreDisplayName == MemoryStoreName())
@@ -1723,21 +1723,21 @@ namespace talteZa.Token
                     return response;
                 }
                 ProviderToken token = ProviderToken.GetProviderToken(request.KeyStoreDisplayName);
-                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
-                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(KeyStoreDisplayNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(KeyStorePassphraseError()); }
                 subject = request.DNDetails.Subject;
-                if (string.IsNullOrWhiteSpace(subject)) { throw new EMBException(bakbhrhsaXcvghprChvxhjjjeLflaonortShdmxwgz()); }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                if (string.IsNullOrWhiteSpace(subject)) { throw new EMBException(SubjectError()); }
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 ulong rsaSize = 2048;
                 if (request.keyType == KeyType.RSA_4096) { rsaSize = 4096; }
@@ -1762,8 +1762,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataPKCSGenrateCSR
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1777,11 +1777,11 @@ namespace talteZa.Token
             {
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
-                    response = JsonConvert.DeserializeObject<ResponseDataPKCSInstallCertificate>(Read_Json(lormdl_ConlmzeeaPnejdcaxeIaobpytFptld(), JsonConvert.SerializeObject(request)));
+                    response = JsonConvert.DeserializeObject<ResponseDataPKCSInstallCertificate>(Read_Json(WindowsInstallCertificatePath(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
                 
@@ -1789,19 +1789,19 @@ namespace talteZa.Token
                 {
                     if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase))
                     {
-                        throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl());
+                        throw new EMBException(KeyStorePassphraseError());
                     }
                     if (string.IsNullOrWhiteSpace(request.Certificate))
                     {
-                        throw new EMBException(bzoosXciglzxuajtifekQzawncaHmtikg());
+                        throw new EMBException(CertificateError());
                     }
                     if (string.IsNullOrWhiteSpace(request.PFXPath))
                     {
-                        throw new EMBException(bpcgJgxkpiXwghlgrgeDbemvvzzzsmcarth());
+                        throw new EMBException(PFXPathError());
                     }
                     if (!Directory.Exists(request.PFXPath))
                     {
-                        throw new EMBException(bpcgJgxkpiXwghlgrgeDbemvvzzzsmcarthNhhziyr());
+                        throw new EMBException(PFXPathNotFoundError());
                     }
                     response.Data = PKCS12MemoryKeystore.InstallCertificateMemoryBased(request.Certificate, request.KeyStorePassphrase, request.PFXPath);
                     response.Data.FingerPrint = fingerPrint;
@@ -1815,24 +1815,24 @@ namespace talteZa.Token
                 
                 if (string.IsNullOrWhiteSpace(request.Certificate))
                 {
-                    throw new EMBException(bzoosXciglzxuajtifekQzawncaHmtikg());
+                    throw new EMBException(CertificateError());
                 }
                 if (string.IsNullOrWhiteSpace(token.KeyStoreProvider))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
-                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(KeyStorePassphraseError()); }
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 InstallCertificateResult.KeyStoreID = token.KeyStoreID;
                 InstallCertificateResult.KeyStoreName = token.KeyStoreName;
@@ -1855,8 +1855,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataPKCSInstallCertificate
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1870,7 +1870,7 @@ namespace talteZa.Token
             {
                 if (string.IsNullOrWhiteSpace(request.keyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.keyStoreDisplayName == WindowsStoreName())
                 {
@@ -1879,21 +1879,21 @@ namespace talteZa.Token
                 ProviderToken token = ProviderToken.GetProviderToken(request.keyStoreDisplayName);
                 if (string.IsNullOrWhiteSpace(token.KeyStoreProvider))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
-                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl()); }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase)) { throw new EMBException(KeyStorePassphraseError()); }
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 OfflineSigner offlineSigner = OfflineSigner.Init(request);
                 if (offlineSigner.Status == 0)
@@ -1918,8 +1918,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataOfflineSign
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -1931,7 +1931,7 @@ namespace talteZa.Token
                 if (Platform.IsWindows)
                 {
                     List<PKCSCertificate> lstCertificates = new List<PKCSCertificate>();
-                    ResponseDataListPKCSCertificate result = JsonConvert.DeserializeObject<ResponseDataListPKCSCertificate>(Read_Json(lrbRnabiwrMh_CcbqZikovBpa(), JsonConvert.SerializeObject(OceflnjjsafsFjikBerofyFgglfsmLboirania())));
+                    ResponseDataListPKCSCertificate result = JsonConvert.DeserializeObject<ResponseDataListPKCSCertificate>(Read_Json(WindowsCertificatesPath(), JsonConvert.SerializeObject(NoValue())));
                     if (result.Data.Certificates != null)
                     {
                         lstCertificates.AddRange(result.Data.Certificates);
@@ -1948,7 +1948,7 @@ namespace talteZa.Token
             try
             {
                 List<PKCSCertificate> lstCertificates = new List<PKCSCertificate>();
-                CommonUtils.WriteLog(ieqppesprjggCksqnlCpbceqtfdhrBiwwsExddowpYcuevkiac());
+                CommonUtils.WriteLog(ReadMacCertificatesLog());
                 if (Platform.IsMacOsX)
                 {
                     // Call the function to get the array of Base64 encoded strings
@@ -1956,7 +1956,7 @@ namespace talteZa.Token
 
                     if (base64CertificatesPtr == IntPtr.Zero)
                     {
-                        CommonUtils.WriteLog(uoipDsenksshubsbaplibamh());
+                        CommonUtils.WriteLog(NoMacCertificatesLog());
                         return lstCertificates;
                     }
 
@@ -1994,7 +1994,7 @@ namespace talteZa.Token
                         {
                             if (string.IsNullOrEmpty(cer.CommonName))
                             {
-                                CommonUtils.WriteLog(udiCMefrsudddutyfd9SIsort6rdisvDdjejKcsaes());
+                                CommonUtils.WriteLog(MacCertificateWithoutCommonNameLog());
                             }
                             else { CommonUtils.WriteLog("Adding Mac certificate with CN->" + cer.CommonName + " to list."); }
                             DateTime now = DateTime.Now;
@@ -2002,7 +2002,7 @@ namespace talteZa.Token
                         }
                         else
                         {
-                            CommonUtils.WriteLog(uobtaOMdfrCrkgiCscFicsenFata());
+                            CommonUtils.WriteLog(MacCertificateUnreadableLog());
                         }
                         i++;
                     }
@@ -2025,14 +2025,14 @@ namespace talteZa.Token
                 SelfSignCertResponse SSCertResult = new SelfSignCertResponse();
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.KeyStoreDisplayName == WindowsStoreName())
                 {
                     string jResult = JsonConvert.SerializeObject(request);
-                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
+                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, DefaultEncryptionKeyId());
                     EncryptedResponse selfSignResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
-                        nnGrpurvaHwbtndgRfodvjqrbGdkeCuss(),
+                        WindowsSelfSignPath(),
                         JsonConvert.SerializeObject(new EncryptedRequest
                         {
                             encryptedRequest = encryptedRequest
@@ -2050,21 +2050,21 @@ namespace talteZa.Token
                 else
                 {
                     ProviderToken token = ProviderToken.GetProviderToken(request.KeyStoreDisplayName);
-                    string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                    string eValutPath = NoValue();
                     eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                    if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                    if (eValutPath == NoValue())
                     {
-                        throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                        throw new EMBException(KeyStoreUnavailableError());
                     }
                     if (!System.IO.File.Exists(eValutPath))
                     {
-                        throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                        throw new EMBException(KeyStoreUnavailableError());
                     }
                     if (request.KeyType == talteZa.Enum.KeyType.ECC_PRIME192V1 || request.KeyType == talteZa.Enum.KeyType.ECC_PRIME239V1
                     || request.KeyType == talteZa.Enum.KeyType.ECC_PRIME256V1 || request.KeyType == talteZa.Enum.KeyType.ECC_SECP256R1
                     || request.KeyType == talteZa.Enum.KeyType.ECC_SECP384R1 || request.KeyType == talteZa.Enum.KeyType.ECC_SECP521R1)
                     {
-                        throw new EMBException(aktnayenFttiqguPainMrkefgvhushhblCssfikFshvwkrbsri());
+                        throw new EMBException(TokenKeyTypeError());
                     }
                     TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(eValutPath);
                     ulong rsaSize = 2048;
@@ -2091,8 +2091,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataSelfSignCertificate
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -2106,16 +2106,16 @@ namespace talteZa.Token
             {
                 if (string.IsNullOrWhiteSpace(request.KeyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.KeyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
-                    response = JsonConvert.DeserializeObject<ResponseDataBulkEncryption>(Read_Json(cstyjhgLfaookkgeVjgstrwysefsotGurCbqvzko(), JsonConvert.SerializeObject(request)));
+                    response = JsonConvert.DeserializeObject<ResponseDataBulkEncryption>(Read_Json(WindowsBulkEncryptionPath(), JsonConvert.SerializeObject(request)));
                     return response;
                 }
                 if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase))
                 {
-                    throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl());
+                    throw new EMBException(KeyStorePassphraseError());
                 }
                 if (System.IO.File.Exists(request.KeyStoreDisplayName))
                 {
@@ -2132,50 +2132,50 @@ namespace talteZa.Token
                     return response;
                 }
                 ProviderToken token = ProviderToken.GetProviderToken(request.KeyStoreDisplayName);
-                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(KeyStoreDisplayNameError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
                 try
                 {
-                    if (request.InputPath.Trim().ToLower().Contains(fyhuMpcYcTxtPbisdd()))
+                    if (request.InputPath.Trim().ToLower().Contains(SingleFileMarker()))
                     {
                         if (!System.IO.File.Exists(request.InputPath))
                         {
-                            throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitd());
+                            throw new EMBException(PathNotFoundError(), InputFileNotFoundMessage());
                         }
                     }
                     else if (!Directory.Exists(request.InputPath))
                     {
-                        throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitdFfgikrdr());
+                        throw new EMBException(PathNotFoundError(), InputFolderNotFoundMessage());
                     }
                 }
-                catch (Exception) { throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitdFfgikrdrd()); }
+                catch (Exception) { throw new EMBException(PathNotFoundError(), InputPathMessage()); }
                 if (string.IsNullOrWhiteSpace(request.InputPath))
                 {
-                    throw new EMBException(frdmpInbordtrkPiaseqtrrCeicffsVkrxwoBkvsd(), rirgeCHhmisdhmodlhDhvcvilmrdclkBigupxagitdFfgikrdrd());
+                    throw new EMBException(PathMissingError(), InputPathMessage());
                 }
                 try
                 {
                     if (!Directory.Exists(request.OutputPath))
                     {
-                        throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkButogTashdkErkvvsvuctr());
+                        throw new EMBException(PathNotFoundError(), OutputFolderNotFoundMessage());
                     }
                 }
-                catch (Exception) { throw new EMBException(fbcgIddhrxNktdwErfwcsffnvYdclsMcniio(), rirgeCHhmisdhmodlhDhvcvilmrdclkButogTashdkErkvvsvuctrs()); }
+                catch (Exception) { throw new EMBException(PathNotFoundError(), OutputPathMessage()); }
                 if (string.IsNullOrWhiteSpace(request.OutputPath))
                 {
-                    throw new EMBException(frdmpInbordtrkPiaseqtrrCeicffsVkrxwoBkvsd(), rirgeCHhmisdhmodlhDhvcvilmrdclkButogTashdkErkvvsvuctrs());
+                    throw new EMBException(PathMissingError(), OutputPathMessage());
                 }
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(eValutPath);
                 bulkEncryptionItem = tokenManagerPKCS11.GetBulkCipherDone(token.KeyStoreID, token.KeyStoreName, request.KeyStorePassphrase, request.KeyId, token.KeyStoreDisplayName.ToString(), request);
@@ -2193,8 +2193,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataBulkEncryption
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -2206,14 +2206,14 @@ namespace talteZa.Token
             {
                 if (string.IsNullOrWhiteSpace(request.keyStoreDisplayName))
                 {
-                    throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv());
+                    throw new EMBException(KeyStoreDisplayNameError());
                 }
                 if (request.keyStoreDisplayName == WindowsStoreName() && Platform.IsWindows)
                 {
                     string jResult = JsonConvert.SerializeObject(request);
-                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, Read_metadAtA());
+                    string encryptedRequest = EncryptionHelper.Encrypt(jResult, DefaultEncryptionKeyId());
                     EncryptedResponse cipherResult = JsonConvert.DeserializeObject<EncryptedResponse>(Read_Json(
-                        iicixRbwrNwkvsCudvwodlnwsttddryk(),
+                        WindowsRSACipherPath(),
                         JsonConvert.SerializeObject(new EncryptedRequest
                         {
                             encryptedRequest = encryptedRequest
@@ -2223,7 +2223,7 @@ namespace talteZa.Token
                 }
                 if (string.IsNullOrWhiteSpace(request.KeyStorePassphrase))
                 {
-                    throw new EMBException(bzqaamgdKdarrttirbhhteKoenpsrrClkgsdxkszBwshl());
+                    throw new EMBException(KeyStorePassphraseError());
                 }
                 if (System.IO.File.Exists(request.keyStoreDisplayName))
                 {
@@ -2238,20 +2238,20 @@ namespace talteZa.Token
                     return response;
                 }
                 ProviderToken token = ProviderToken.GetProviderToken(request.keyStoreDisplayName);
-                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(aamdwinowsBztbbkcxgeXllrtdv()); }
-                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(beldcBtquzfDepbrdauHugogrruky()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(awsnwNinLzsnTaiopyaysaantGS()); }
-                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(awumrNwsLzsciKxmppyefaGidfhJfsrlqislnBds()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreProvider)) { throw new EMBException(KeyStoreDisplayNameError()); }
+                if (string.IsNullOrWhiteSpace(request.KeyId)) { throw new EMBException(KeyIdError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreName)) { throw new EMBException(KeyStoreNameError()); }
+                if (string.IsNullOrWhiteSpace(token.KeyStoreID)) { throw new EMBException(KeyStoreIDError()); }
                
-                string eValutPath = OceflnjjsafsFjikBerofyFgglfsmLboirania();
+                string eValutPath = NoValue();
                 eValutPath = DllPaths.dllPaths.Where(cache => cache.Key == token.KeyStoreProvider).Select(dll => dll.Value).ToList().FirstOrDefault();
-                if (eValutPath == OceflnjjsafsFjikBerofyFgglfsmLboirania())
+                if (eValutPath == NoValue())
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 if (!System.IO.File.Exists(eValutPath))
                 {
-                    throw new EMBException(beelsrkkDflPwrddyVzzbhgiForfl());
+                    throw new EMBException(KeyStoreUnavailableError());
                 }
                 TokenManagerPKCS11 tokenManagerPKCS11 = new TokenManagerPKCS11(eValutPath);
                 response = tokenManagerPKCS11.GetRSACipherDone(token.KeyStoreID, token.KeyStoreName, request.KeyStorePassphrase, request.KeyId, token.KeyStoreDisplayName.ToString(), request);
@@ -2267,8 +2267,8 @@ namespace talteZa.Token
             {
                 return new ResponseDataRSACipher
                 {
-                    ErrorCode = erStblemumgzasfzrzbpvstysffBrbhybccmkgcdsls(),
-                    ErrorMessage = string.Format(cefceubveirgnbzhmzgaknyshlkBgcjecfaofshiidBbadsdeagiz(), ex.Message),
+                    ErrorCode = GeneralErrorCode(),
+                    ErrorMessage = string.Format(GeneralErrorMessageFormat(), ex.Message),
                     Status = 0
                 };
             }
@@ -2288,10 +2288,10 @@ namespace talteZa.Token
                 byte[] data = encoding.GetBytes(json);
                 HttpWebRequest request = WebRequest.Create(url + path) as HttpWebRequest;
                 request.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None || request.RequestUri.IsLoopback;
-                request.Method = oDvFFiubsitbGfgcsgxgMbbvsFpsl();
-                request.ContentType = bgeffjrrgemeqdoputeolss();
+                request.Method = HelperRequestMethod();
+                request.ContentType = HelperContentType();
                 request.ContentLength = data.Length;
-                request.Expect = bgeffjrrgemeqdoputeolss();
+                request.Expect = HelperContentType();
                 using (var requestStream = request.GetRequestStream())
                     requestStream.Write(data, 0, data.Length);
                 using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
