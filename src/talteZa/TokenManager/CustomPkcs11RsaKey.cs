@@ -1,7 +1,5 @@
 using Net.Pkcs11Interop.Common;
 using Net.Pkcs11Interop.HighLevelAPI;
-using Org.BouncyCastle.Asn1;
-using Org.BouncyCastle.Asn1.X509;
 using System;
 using System.Security.Cryptography;
 
@@ -33,8 +31,7 @@ namespace talteZa.TokenManager
 
         public override byte[] SignHash(byte[] hash, HashAlgorithmName hashAlgorithm, RSASignaturePadding padding)
         {
-            AlgorithmIdentifier digestAlgorithm = new AlgorithmIdentifier(new DerObjectIdentifier(CryptoConfig.MapNameToOID(hashAlgorithm.Name)), DerNull.Instance);
-            return sign(new DigestInfo(digestAlgorithm, hash).GetDerEncoded());
+            return sign(TokenManagerPKCS11.AddDigestSignAlgoID(hash, CryptoConfig.MapNameToOID(hashAlgorithm.Name)));
         }
 
         public override RSAParameters ExportParameters(bool includePrivateParameters)
